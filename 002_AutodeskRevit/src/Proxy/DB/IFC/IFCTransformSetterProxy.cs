@@ -1,0 +1,89 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.ExceptionServices;
+
+using Autodesk.Revit;
+
+using Autodesk.Revit.Proxy.Exceptions;
+
+namespace Autodesk.Revit.Proxy.DB.IFC
+{
+   /// <summary>
+   /// Wraps a transform setter, either owned or reached through a weak reference.
+   /// </summary>
+   internal class IFCTransformSetterProxy : IDisposable
+    {
+      protected readonly Autodesk.Revit.TransformSetterWeakRef m_wpRefObject;
+      protected unsafe IFCAPITmpTrfSetter* m_pOwnedObject;
+
+   private void OnDestroy()
+  {
+    this.ReleaseUnmanagedResources(true);
+  }
+
+  private void OnFinalize()
+  {
+    this.ReleaseUnmanagedResources(false);
+  }
+
+  internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
+  {
+    // Weak-only instances own nothing to free.
+    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+      return;
+    if (disposing)
+    {
+      // Owned setter: qsk cleanup, then free of the 32-byte block.
+      IFCAPITmpTrfSetter* aputmpTrfSetter = this.m_pOwnedObject;
+      Module1.qsk(aputmpTrfSetter);
+      Module1.delete((void*) aputmpTrfSetter, 32UL);
+    }
+    else if (Module1.qst() != null)
+      Module1.mod(Module1.qen(Module1.qst()), this.m_pOwnedObject);
+    else if (Module1.qss())
+    {
+      IFCAPITmpTrfSetter* aputmpTrfSetter = this.m_pOwnedObject;
+      IFCAPITmpTrfSetter* pointer2 = aputmpTrfSetter;
+      if (pointer2 != null)
+      {
+        Module1.qsk(pointer2);
+        Module1.delete((void*) pointer2, 32UL);
+      }
+    }
+    this.m_pOwnedObject = (IFCAPITmpTrfSetter*) 0;
+  }
+
+  unsafe protected IFCAPITmpTrfSetter* getNativeObject() {
+         IFCAPITmpTrfSetter* ownedObject = m_pOwnedObject;
+         // Weak fallback validates the target and may throw once it is gone.
+         return ownedObject != null ? ownedObject : m_wpRefObject.getValidPtr();
+      }
+
+      unsafe internal IFCAPITmpTrfSetter* getNativeObjectAsIFCAPITmpTrfSetter() {
+         return this.getNativeObject();
+      }
+
+      [HandleProcessCorruptedStateExceptions]
+      protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+         if (disposing) {
+            try {
+               ReleaseUnmanagedResources(true);
+            } finally {
+                // The weak link is released even if freeing the owned object throws, but only on
+                // explicit disposal.
+                m_wpRefObject.Dispose();
+            }
+         } else {
+            try {
+               ReleaseUnmanagedResources(false);
+            } finally {
+            }
+         }
+      }
+
+      public void Dispose() {
+         Dispose(true);
+         GC.SuppressFinalize(this);
+      }
+    }
+}

@@ -1,0 +1,122 @@
+using Autodesk.Revit.DB;
+using Autodesk.Revit.ApplicationServices;
+using Autodesk.Revit.DB.Events;
+using Autodesk.Revit;
+using Autodesk.Revit.DB.ExtensibleStorage;
+
+namespace NavisWorks16
+{
+    public partial class LcRevitLoad : LcIRevitBase
+    {
+        private string m_warnings;
+        private string m_viewName;
+        private static Autodesk.Revit.Product m_product = null;
+        private static double m_progress_remaining;
+        private static double m_last_progress_remaining;
+
+        public static void UninitializeProduct()
+        {
+            if (m_product != null)
+            {
+                m_product.Exit();
+            }
+        }
+
+        public bool Is2DView()
+        {
+            // A missing main view counts as not 2D.
+            if (m_main_view != null && m_main_view.ViewType != ViewType.ThreeD)
+            {
+                return true;
+            }
+
+            return false;
+        }
+
+        public override ElementSet GetElementSet(Document document, StateDictionary state_dict)
+        {
+            ElementSet element_set;
+            // Requires m_converted_view to be set. The view is always m_converted_view, whatever
+            // document is passed.
+            using(FilteredElementCollector instance_collector = new FilteredElementCollector(document, m_converted_view.Id))
+            {
+                // The inverted filter keeps instances and drops element types. An empty view
+                // yields an empty set.
+                using (ElementIsElementTypeFilter filter = new ElementIsElementTypeFilter(true))
+                {
+                    FilteredElementIterator iterator = instance_collector.WherePasses(filter).GetElementIterator();
+                    element_set = new ElementSet();
+                    if (iterator.MoveNext())
+                    {
+                        do
+                        {
+                            element_set.Insert(iterator.Current);
+                        }
+                        while (iterator.MoveNext());
+                    }
+                }
+            }
+
+            return element_set;
+        }
+
+        public string GetConvertedViewName()
+        {
+            // Never returns null, so callers need no null check.
+            if (m_viewName == null)
+            {
+                m_viewName = "";
+            }
+            return m_viewName;
+        }
+
+        public Document GetDocument()
+        {
+            return m_document;
+        }
+
+        public View GetCurView()
+        {
+            return m_main_view;
+        }
+
+        /// <summary>
+        /// Revit reports no total, so each event shrinks the remaining share by 0.01%. Shown
+        /// progress approaches 1 but never reaches it.
+        /// </summary>
+        public static unsafe void OpenProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            if (LcIRevitBase.m_progress != null)
+            {
+                LcNwcProgress* nd = (LcIRevitBase.m_progress as RevitLoadProgress).m_progress;
+                // use 0.9999 else NOT complete
+                m_progress_remaining = m_progress_remaining * 0.9999;
+                // Truncated to two decimals, e.g. 0.98765 becomes 0.98. The native update only
+                // happens when this value changes, about every 100 events near the start.
+                double progress = (int)(m_progress_remaining * 100) / 100.0;
+                if (progress != m_last_progress_remaining)
+                {
+                    m_last_progress_remaining = progress;
+
+                    // see progress only changed we update progress
+                    int v = Module1.LiNwcProgressUpdate(*(long*)nd, 1.0 - progress);
+                    // A zero return from the native update means the user cancelled.
+                    if (v == 0 && e.Cancellable)
+                    {
+                        e.Cancel();
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Must run before each open. 2.0 lies outside 0..1, so the first event always updates:
+        /// remaining 0.9999 truncates to 0.99 and 0.01 is reported.
+        /// </summary>
+        public static void ResetProgress()
+        {
+            m_progress_remaining = 1.0;
+            m_last_progress_remaining = 2.0;
+        }
+    }
+}
