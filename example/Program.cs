@@ -1,11 +1,15 @@
 // The viewer host's part, and no more: starts the viewer stand-in as its command line says, hands
 // MainWindowBridge a main window, then drives each job of the bridge once and prints what came back.
 //
-//   Example [--no-frame] [--hidden] [--automated] [--doc] [--units UNITS] [--modified]
+// Given a model file, it then opens it through the plug-in's LoadFileInfo, as the viewer host's
+// file-reader framework does, and prints the views it lists, then unloads the plug-in.
+//
+//   Example [--no-frame] [--hidden] [--automated] [--doc] [--units UNITS] [--modified] [MODEL]
 using System;
 using System.Linq;
 using Autodesk.Navisworks.Api;
 using Autodesk.Navisworks.OdViewDll;
+using NavisWorks16;
 
 unsafe class Program
 {
@@ -87,6 +91,38 @@ unsafe class Program
         Console.WriteLine($"   OnActivateApp(true): post info active {ViewerApp.PostInfo->Active}");
         Bridge.Closing = true;
         Console.WriteLine($"   Closing: {Bridge.Closing}, IsInAppEnableWindowCode: {Bridge.IsInAppEnableWindowCode()}");
-        return 0;
+
+        string model = args.LastOrDefault();
+        if (args.Length == 0 || model.StartsWith("--") || model == Option(args, "--units"))
+        {
+            return 0;
+        }
+        return LoadModel(model);
+    }
+
+    static int LoadModel(string path)
+    {
+        LcNwcFileInfo_Handle* info = NwcHost.nwc_host_file_info_create();
+        LcNwcProgress__Handle* progress = NwcHost.nwc_host_progress_create(0);
+        LtNwcLoadStatus__tag status;
+        fixed (char* pathname = path)
+        {
+            status = Module1.LoadFileInfo(null, pathname, info, progress, null, null, LcRvtFileType.Project);
+        }
+        Console.WriteLine($"9. LoadFileInfo({path}): {status}");
+        int count = NwcHost.nwc_host_file_info_sheet_count(info);
+        for (int i = 0; i < count; i++)
+        {
+            string type = NwcHost.nwc_host_file_info_sheet_type(info, i) == LtNwcSheetType__tag.eSheet2D ? "2D" : "3D";
+            Console.WriteLine($"   sheet {new string(NwcHost.nwc_host_file_info_sheet_id(info, i))}: {new string(NwcHost.nwc_host_file_info_sheet_name(info, i))} ({type})");
+        }
+        char* current = NwcHost.nwc_host_file_info_current_sheet_id(info);
+        Console.WriteLine("   current sheet: " + (current == null ? "none" : new string(current)));
+        Console.WriteLine($"10. progress: {NwcHost.nwc_host_progress_updates(progress)} update(s), last {NwcHost.nwc_host_progress_fraction(progress):0.00}");
+        Module1.uninitialise_revit();
+        Console.WriteLine($"12. uninitialise_revit: model host products running {Autodesk.Revit.Product.Running}");
+        NwcHost.nwc_host_progress_destroy(progress);
+        NwcHost.nwc_host_file_info_destroy(info);
+        return status == LtNwcLoadStatus__tag.eLoadOk ? 0 : 1;
     }
 }

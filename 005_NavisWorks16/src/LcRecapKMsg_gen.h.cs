@@ -125,7 +125,7 @@ internal partial class Module1
 	/// replaces the stored value. The U1 return matches a one-byte native bool, where the default
 	/// four-byte marshalling would also read three stray bytes.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -135,13 +135,13 @@ internal partial class Module1
 	/// The char* must be a zero-terminated UTF-16 string, because native code receives no length.
 	/// It must also stay fixed in memory until the call returns.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool IsValidPath(char* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void CombinePath(char* p0, char* p1, LcUWideStringBuffer* p2);
@@ -150,7 +150,7 @@ internal partial class Module1
 	/// The returned char* refers to native memory. new string(ptr) copies up to the first zero, and
 	/// that copy stays valid whatever the native side later does with its buffer.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* WidenString(sbyte* p0);
@@ -158,12 +158,12 @@ internal partial class Module1
 	/// <summary>
 	/// The flag is an int, so no bool marshalling applies. Pass 0 or 1 explicitly.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneSetIsPlot(LcNwcScene__Handle* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SplitPath(char* p0, LcUWideStringBuffer* p1, LcUWideStringBuffer* p2);
@@ -171,7 +171,7 @@ internal partial class Module1
 	/// <summary>
 	/// Three wide inputs, one output buffer and a one-byte bool result.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -182,7 +182,7 @@ internal partial class Module1
 	/// LiNwcSheetInfoSetGuid, LiNwcSceneSetGuid and LiNwcNodeSetGuid setters and by
 	/// LiNwcGuidDestroy.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcGuid__Handle* LiNwcGuidCreateFromBase64(char* p0, char* p1);
@@ -191,12 +191,12 @@ internal partial class Module1
 	/// The sheet handle passed here comes from LiNwcSheetInfoCreate, the only function here that
 	/// returns LcNwcSheetInfo_Handle*.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcFileInfoAddSheetInfo(LcNwcFileInfo_Handle* p0, LcNwcSheetInfo_Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcFileInfoSetCurrentSheetId(LcNwcFileInfo_Handle* p0, char* p1);
@@ -204,97 +204,97 @@ internal partial class Module1
 	/// <summary>
 	/// The enum is passed by value, so its underlying size must match what the native side expects.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSheetInfoSetType(LcNwcSheetInfo_Handle* p0, LtNwcSheetType__tag p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSheetInfoSetId(LcNwcSheetInfo_Handle* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSheetInfoSetUserName(LcNwcSheetInfo_Handle* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGuidDestroy(LcNwcGuid__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSheetInfoSetGuid(LcNwcSheetInfo_Handle* p0, LcNwcGuid__Handle* p1);
 
 	/// <summary>
 	/// Also returns LcNwcGuid__Handle*, the same type as LiNwcGuidCreateFromBase64.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcGuid__Handle* LiNwcGuidCreateFromGuidString(char* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcSheetInfoDestroy(LcNwcSheetInfo_Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcSheetInfo_Handle* LiNwcSheetInfoCreate();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneDestroy(LcNwcScene__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void ExtractFileName(char* p0, LcUWideStringBuffer* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern char* LiNwcApiFindName(sbyte* p0);
 
 	/// <summary>
 	/// Takes two ints around a wide message and returns an int.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int LiNwcProgressError(LcNwcProgress__Handle* p0, int p1, char* p2, int p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern int GetStringLength(LcUString* p0);
 
 	/// <summary>
 	/// Start and length are ints. The result goes into an LcUStringBuffer that the caller supplies.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void GetSubstring(LcUString* p0, int p1, int p2, LcUStringBuffer* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyStringBuffer(LcUStringBuffer* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcUStringBuffer* ConstructStringBuffer(LcUStringBuffer* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern sbyte* GetDefaultNarrowString();
 
@@ -304,7 +304,7 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcUWideStringBuffer* ConstructWideStringBuffer(LcUWideStringBuffer* p0, char* p1);
 
 	/// <summary>
@@ -312,11 +312,11 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool WideStringBuffersEqual(LcUWideStringBuffer* p0, LcUWideStringBuffer* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyWideStringBuffer(LcUWideStringBuffer* p0);
@@ -326,14 +326,14 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool TryResolvePath(char* p0, LcUWideStringBuffer* p1);
 
 	/// <summary>
 	/// One-argument overload. It is resolved against the text-taking form only by argument count.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcUWideStringBuffer* ConstructWideStringBuffer(LcUWideStringBuffer* p0);
@@ -341,17 +341,17 @@ internal partial class Module1
 	/// <summary>
 	/// Takes a double and returns an int.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int LiNwcProgressUpdate(LcNwcProgress__Handle* p0, double p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FreeNarrowString(sbyte* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReleaseNarrowString(sbyte* p0);
@@ -362,41 +362,41 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void* memmove(void* p0, void* p1, ulong p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DeleteNarrowString(sbyte* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void ReleaseStaticState();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __CxxUnregisterExceptionObject(void* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern int __CxxQueryExceptionSize();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxDetectRethrow(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int __CxxRegisterExceptionObject(void* p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __CxxExceptionFilter(void* p0, void* p1, int p2, void* p3);
 
@@ -404,12 +404,12 @@ internal partial class Module1
 	/// Does not return, so nothing after a call to it runs.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void _invalid_parameter_noinfo_noreturn();
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcNode__Handle* LiNwcNodeCreateRef(LcNwcNode__Handle* p0);
 
@@ -418,11 +418,11 @@ internal partial class Module1
 	/// call returns.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcTransform__Handle* LiNwcTransformCreateAffine(double* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcAttribute__Handle* LiNwcAttributeCreateRef(LcNwcAttribute__Handle* p0);
@@ -434,11 +434,11 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPropertyAttribute__Handle* LiNwcPropertyAttributeCreate();
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcAttributeDestroy(LcNwcAttribute__Handle* p0);
 
@@ -450,28 +450,28 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void* @new(ulong p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ReleaseWideStringBuffer(LcUWideStringBuffer* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcUString* ConstructString(LcUString* p0, sbyte* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetWideStringData(LcUWideStringBuffer* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern sbyte* GetStringBufferData(LcUStringBuffer* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyString(LcUString* p0);
 
@@ -480,7 +480,7 @@ internal partial class Module1
 	/// destination must later be released with __std_exception_destroy, which is declared below.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __std_exception_copy(__std_exception_data* p0, __std_exception_data* p1);
 
@@ -500,7 +500,7 @@ internal partial class Module1
 	[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void delete(void* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void __std_exception_destroy(__std_exception_data* p0);
@@ -514,7 +514,7 @@ internal partial class Module1
 	/// placed after the call is only reached through a handler.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void _CxxThrowException(void* p0, _s__ThrowInfo* p1);
 
@@ -522,7 +522,7 @@ internal partial class Module1
 	/// Changes only this process's environment table and returns 0 on success. Child processes
 	/// started afterwards inherit the change; processes already running do not.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int _wputenv_s(char* p0, char* p1);
@@ -531,12 +531,12 @@ internal partial class Module1
 	/// Returns a one-byte bool, and the full path goes into the caller's buffer.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool TryGetFullPath(char* p0, LcUWideStringBuffer* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyPathModifier(LcUSysPathModifier* p0);
@@ -545,33 +545,33 @@ internal partial class Module1
 	/// Takes a wide string and a ModifyMode enum. The same pointer is what DestroyPathModifier
 	/// takes.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcUSysPathModifier* ConstructPathModifier(LcUSysPathModifier* p0, char* p1, LcUSysPathModifier.ModifyMode p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void ClearWideStringBuffer(LcUWideStringBuffer* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneSetGuid(LcNwcScene__Handle* p0, LcNwcGuid__Handle* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcSceneSetStatistics(LcNwcScene__Handle* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void AppendWideString(LcUWideStringBuffer* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneAddNode(LcNwcScene__Handle* p0, LcNwcNode__Handle* p1);
 
@@ -580,11 +580,11 @@ internal partial class Module1
 	/// 1 and 2.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcNode__Handle* LiNwcGroupGetChild(LcNwcGroup__Handle* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int LiNwcGroupGetNumChildren(LcNwcGroup__Handle* p0);
@@ -592,7 +592,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns an int. Compare it with 0 before treating the node as a group.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int LiNwcGroupIsA(LcNwcNode__Handle* p0);
@@ -602,24 +602,24 @@ internal partial class Module1
 	/// handle.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcNode__Handle* LiNwcLoaderCreateXRef(LcNwcLoader__Handle* p0, char* p1, int p2, LcNwcProgress__Handle* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcProgressEndSubOp(LcNwcProgress__Handle* p0, int p1);
 
 	/// <summary>
 	/// Takes a double and a wide label. The matching LiNwcProgressEndSubOp takes an int instead.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcProgressBeginSubOp(LcNwcProgress__Handle* p0, double p1, char* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double LiNwcDataGetFloat(LcNwcData__Handle* p0);
@@ -627,7 +627,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns an int. Test it against 0 rather than 1, since any non-zero value may mean true.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int LiNwcDataGetBoolean(LcNwcData__Handle* p0);
@@ -636,72 +636,72 @@ internal partial class Module1
 	/// Its results come back through char** and int*. Pass the addresses of locals, and copy the
 	/// returned char* with new string(ptr) before relying on it later.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int LiNwcDataGetNameEnum(LcNwcData__Handle* p0, sbyte* p1, char** p2, int* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int LiNwcOptionSetGetOption(LcNwcOptionSet__Handle* p0, sbyte* p1, LcNwcData__Handle* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcDataSetFloat(LcNwcData__Handle* p0, double p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcDataSetBoolean(LcNwcData__Handle* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcOptionSetDefineOption(LcNwcOptionSet__Handle* p0, sbyte* p1, LcNwcData__Handle* p2, LtNwcOptionProfile__tag p3, int p4, sbyte* p5);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcDataSetNameEnum(LcNwcData__Handle* p0, char* p1, sbyte* p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcDataDestroy(LcNwcData__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcData__Handle* LiNwcDataCreate();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcOptionSet__Handle* LiNwcOptionSetCreateRef(LcNwcOptionSet__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcOptionSetDestroy(LcNwcOptionSet__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcOptionSet__Handle* LiNwcOptionSetCreate();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcUInt32Vector* CopyUInt32Vector(LcUInt32Vector* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcNodeSetGuid(LcNwcNode__Handle* p0, LcNwcGuid__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcNat64AttributeSetStableId(LcNwcNat64Attribute__Handle* p0, int p1);
@@ -710,7 +710,7 @@ internal partial class Module1
 	/// Takes a full unsigned 64-bit value, so values above long.MaxValue
 	/// (9,223,372,036,854,775,807) pass unchanged as long as the caller keeps them in ulong.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcNat64AttributeSetValue(LcNwcNat64Attribute__Handle* p0, ulong p1);
@@ -719,7 +719,7 @@ internal partial class Module1
 	/// Same cast pattern: a Nat64 attribute handle has to be cast to LcNwcAttribute__Handle* before
 	/// it can be added to a node or scene.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcNat64Attribute__Handle* LiNwcNat64AttributeCreate();
@@ -729,11 +729,11 @@ internal partial class Module1
 	/// does not implicitly convert to int.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcNodeSetHidden(LcNwcNode__Handle* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGroupAddNode(LcNwcGroup__Handle* p0, LcNwcNode__Handle* p1);
@@ -744,15 +744,15 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcNodeSetClassName(LcNwcNode__Handle* p0, char* p1, sbyte* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcNodeSetName(LcNwcNode__Handle* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGroupSetCollection(LcNwcGroup__Handle* p0, int p1);
@@ -760,7 +760,7 @@ internal partial class Module1
 	/// <summary>
 	/// One triangle takes three vertex calls, which is nine coordinates.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGeometryStreamTriangleVertex(LcNwcGeomStream__Handle* p0, double p1, double p2, double p3);
@@ -769,26 +769,26 @@ internal partial class Module1
 	/// Takes three color components.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcMaterialSetDiffuseColor(LcNwcMaterial__Handle* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcMaterialSetTransparency(LcNwcMaterial__Handle* p0, double p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGeometryStreamEnd(LcNwcGeomStream__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGeometryStreamLineVertex(LcNwcGeomStream__Handle* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGeometryStreamBegin(LcNwcGeomStream__Handle* p0, uint p1);
@@ -799,14 +799,14 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern int GetUInt32VectorItem(LcUInt32Vector* p0, int p1);
 
 	/// <summary>
 	/// Sends a zero-terminated wide string to an attached debugger. Without a debugger or a viewer
 	/// listening, nothing is visible.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void OutputDebugStringW(char* p0);
@@ -817,21 +817,21 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcPropertyAttributeAddProperty(LcNwcPropertyAttribute__Handle* p0, char* p1, sbyte* p2, LcNwcData__Handle* p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LtNwcDataType__tag LiNwcDataGetType(LcNwcData__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcDataSetWideString(LcNwcData__Handle* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcDataSetInt32(LcNwcData__Handle* p0, int p1);
 
@@ -839,7 +839,7 @@ internal partial class Module1
 	/// Same wide-plus-narrow pairing as LiNwcNodeSetClassName, with each string needing the
 	/// terminator of its own width.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcAttributeSetClassName(LcNwcAttribute__Handle* p0, char* p1, sbyte* p2);
@@ -847,17 +847,17 @@ internal partial class Module1
 	/// <summary>
 	/// The count is an int, so a reservation above 2,147,483,647 items cannot be requested.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void ReserveUInt32Vector(LcUInt32Vector* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyUInt32Vector(LcUInt32Vector* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern LcUErrorLogStream GetErrorLogStream();
@@ -865,7 +865,7 @@ internal partial class Module1
 	/// <summary>
 	/// Takes a zero-terminated wide message.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void WriteErrorLog(char* p0);
@@ -875,10 +875,10 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal static extern void SetErrorLogLevel(int p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGroupDestroy(LcNwcGroup__Handle* p0);
@@ -886,7 +886,7 @@ internal partial class Module1
 	/// <summary>
 	/// Copy constructor for guid handles. The copy is of the same handle type as its source.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcGuid__Handle* LiNwcGuidCreateCopy(LcNwcGuid__Handle* p0);
@@ -895,37 +895,37 @@ internal partial class Module1
 	/// Returns LcNwcGroup__Handle*, but LiNwcGroupAddNode and LiNwcSceneAddNode take
 	/// LcNwcNode__Handle*. A group has to be cast to a node pointer before it can be nested.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcGroup__Handle* LiNwcGroupCreate();
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcGroupSetComposite(LcNwcGroup__Handle* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGroupSetInsert(LcNwcGroup__Handle* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGroupSetLayer(LcNwcGroup__Handle* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcNodeAddAttribute(LcNwcNode__Handle* p0, LcNwcAttribute__Handle* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern int LiNwcPropertyAttributeSize(LcNwcPropertyAttribute__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcNodeDestroy(LcNwcNode__Handle* p0);
@@ -934,81 +934,81 @@ internal partial class Module1
 	/// Returns LcNwcAutodeskMaterial__Handle*, a different type from the one LiNwcMaterialCreate
 	/// returns. Setters for one kind cannot take the other without a cast.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcAutodeskMaterial__Handle* LiNwcAutodeskMaterialCreate();
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcMaterial__Handle* LiNwcMaterialCreate();
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void AssignWideString(LcUWideStringBuffer* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcLPos2f* ConstructPos2f(LcLPos2f* p0, double p1, double p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void DestroyPos2f(LcLPos2f* p0);
 
 	/// <summary>
 	/// p0 is a raw pointer. A stack-allocated or pinned LcLPos2f must stay in place for as long as
 	/// the returned pointer is read.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetPos2fData(LcLPos2f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcLVec3f* ConstructVec3f(LcLVec3f* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyVec3f(LcLVec3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetVec3fData(LcLVec3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcLColor3f* ConstructColor3f(LcLColor3f* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyColor3f(LcLColor3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetColor3fData(LcLColor3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcLPos3f* ConstructPos3f(LcLPos3f* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyPos3f(LcLPos3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetPos3fData(LcLPos3f* p0);
@@ -1018,14 +1018,14 @@ internal partial class Module1
 	/// any translation terms to the other side of the matrix.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcLMatrix4f* ConstructMatrix4f(LcLMatrix4f* p0, double p1, double p2, double p3, double p4, double p5, double p6, double p7, double p8, double p9, double p10, double p11, double p12, double p13, double p14, double p15, double p16);
 
 	/// <summary>
 	/// Takes a row index. For a 4 × 4 matrix the valid range is 0 to 3.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetMatrix4fRow(LcLMatrix4f* p0, int p1);
@@ -1053,10 +1053,10 @@ internal partial class Module1
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern la* ConstructStreamBase(la* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ma* ConstructOutputStream(ma* p0, lz* p1, int p2);
@@ -1065,7 +1065,7 @@ internal partial class Module1
 	/// Three-pointer overload. It is resolved against the two-pointer form only by argument count.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPutArea(lz* p0, char* p1, char* p2, char* p3);
 
@@ -1073,12 +1073,12 @@ internal partial class Module1
 	/// Two-pointer overload. Every argument is a char*, so the compiler cannot catch arguments
 	/// given in the wrong order.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPutArea(lz* p0, char* p1, char* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* GetInputBegin(lz* p0);
@@ -1088,67 +1088,67 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void SetGetArea(lz* p0, char* p1, char* p2, char* p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetInputNext(lz* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern char* GetInputEnd(lz* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* GetOutputBegin(lz* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern mb* ConstructStreamBufferBase(mb* p0);
 
 	/// <summary>
 	/// Returns a wide char marshalled as two bytes.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U2)]
 	internal unsafe static extern char GetFillChar(mb* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern lz* GetStreamBuffer(mb* p0);
 
 	/// <summary>
 	/// Takes an int state and a bool that is marshalled as one byte.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetStreamState(mb* p0, int p1, [MarshalAs(UnmanagedType.U1)] bool p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern la* CopyStreamBase(la* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyStreamBase(la* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern lz* ConstructWideStreamBuffer(lz* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern la* GetStreamBase(mb* p0);
@@ -1157,14 +1157,14 @@ internal partial class Module1
 	/// The count is a long. The return value is a long as well.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long WriteChars(lz* p0, char* p1, long p2);
 
 	/// <summary>
 	/// Single-argument form, which reads the width.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern long StreamWidth(ios_base* p0);
@@ -1174,7 +1174,7 @@ internal partial class Module1
 	/// before the call.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern long StreamWidth(ios_base* p0, long p1);
 
@@ -1182,14 +1182,14 @@ internal partial class Module1
 	/// The char argument is marshalled as two bytes.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern ushort PutChar(lz* p0, [MarshalAs(UnmanagedType.U2)] char p1);
 
 	/// <summary>
 	/// Returns a one-byte bool.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -1199,55 +1199,55 @@ internal partial class Module1
 	/// Takes no arguments and returns a one-byte bool.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern bool IsUncaughtException();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern int GetStreamFlags(ios_base* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyWideStreamBuffer(lz* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetOutputNext(lz* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void AdvanceInput(lz* p0, int p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void AdvanceOutput(lz* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetOutputEnd(lz* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetBufferEnd(lz* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyOutputStream(ma* p0);
 
 	/// <summary>
 	/// A strip of n vertices draws n − 1 segments, so 5 vertices give 4 segments.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGeometryStreamLineStripVertex(LcNwcGeomStream__Handle* p0, double p1, double p2, double p3);
@@ -1257,7 +1257,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcGeometryStreamColor(LcNwcGeomStream__Handle* p0, double p1, double p2, double p3, double p4);
 
 	/// <summary>
@@ -1265,20 +1265,20 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern char* FormatInteger(int p0, char* p1, ulong p2, int p3);
 
 	/// <summary>
 	/// Both arguments are raw double pointers. Their arrays must be pinned or unmanaged for the
 	/// whole call, since the native side is given no length.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneSetGraduatedBackground(LcNwcScene__Handle* p0, double* p1, double* p2);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneSetCurrentView(LcNwcScene__Handle* p0, LcNwcView__Handle* p1);
 
@@ -1286,34 +1286,34 @@ internal partial class Module1
 	/// Render-style enum passed by value. The call returns an int.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int LiNwcViewSetRenderStyle(LcNwcView__Handle* p0, LtNwcRenderStyle__tag p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcViewSetWorldUpVector(LcNwcView__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcView__Handle* LiNwcViewCreate();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSavedViewDestroy(LcNwcSavedView__Handle* p0);
 
 	/// <summary>
 	/// Takes two wide strings.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcSceneDescribeXRef(LcNwcScene__Handle* p0, char* p1, char* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcXRefAttributeDestroy(LcNwcXRefAttribute__Handle* p0);
@@ -1321,7 +1321,7 @@ internal partial class Module1
 	/// <summary>
 	/// Takes a wide string and returns its own attribute handle type.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcXRefAttribute__Handle* LiNwcXRefAttributeCreate(char* p0);
@@ -1331,7 +1331,7 @@ internal partial class Module1
 	/// not be closed a second time.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int fclose(_iobuf* p0);
 
@@ -1340,7 +1340,7 @@ internal partial class Module1
 	/// bytes attempted are p1 × p2: 100 items of 12 bytes is 1,200 bytes.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern ulong fwrite(void* p0, ulong p1, ulong p2, _iobuf* p3);
 
@@ -1350,24 +1350,24 @@ internal partial class Module1
 	/// character outside the active code page cannot be expressed.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int fopen_s(_iobuf** p0, sbyte* p1, sbyte* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSceneApplyTransform(LcNwcScene__Handle* p0, LcNwcTransform__Handle* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern double GetMatrixScale(LcLMatrix4f* p0);
 
 	/// <summary>
 	/// Linear-units enum passed by value.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcSceneSetLinearUnits(LcNwcScene__Handle* p0, LtNwcLinearUnits__tag p1);
@@ -1376,7 +1376,7 @@ internal partial class Module1
 	/// Three components of a direction. For example, a model whose up axis is Z passes 0, 0, 1.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneSetWorldUpVector(LcNwcScene__Handle* p0, double p1, double p2, double p3);
 
@@ -1385,20 +1385,20 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal static extern void InitializeEnvironment();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal static extern void ShutdownEnvironment();
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcGeometryStreamTriangleIndex(LcNwcGeomStream__Handle* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGeometryStreamNormal(LcNwcGeomStream__Handle* p0, double p1, double p2, double p3);
@@ -1407,12 +1407,12 @@ internal partial class Module1
 	/// The int it returns is the kind LiNwcGeometryStreamTriangleIndex takes. A quad split into two
 	/// triangles uses 4 indexed vertices and 6 indices, for example 0,1,2 and 0,2,3.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int LiNwcGeometryStreamIndexedVertex(LcNwcGeomStream__Handle* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void FlushStream(mb* p0);
@@ -1423,21 +1423,21 @@ internal partial class Module1
 	/// after about 24.8 days.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern int clock();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcSceneAddAutodeskEnvironment(LcNwcScene__Handle* p0, LcNwcAutodeskAsset__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneAddGridSystem(LcNwcScene__Handle* p0, LcNwcGridSystem__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGridSystemAddGridLine(LcNwcGridSystem__Handle* p0, LcNwcGridLine__Handle* p1);
@@ -1446,7 +1446,7 @@ internal partial class Module1
 	/// Two point arrays are passed as raw pointers, so their length is not checked here.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcGridLineAddLinearSegment(LcNwcGridLine__Handle* p0, double* p1, double* p2);
 
@@ -1456,34 +1456,34 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcGridLineAddArcSegment(LcNwcGridLine__Handle* p0, double* p1, double* p2, double* p3);
 
 	/// <summary>
 	/// Takes two doubles.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGridLineSetVerticalExtents(LcNwcGridLine__Handle* p0, double p1, double p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGridLineDestroy(LcNwcGridLine__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcGridLine__Handle* LiNwcGridLineCreate(char* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcGridSystemAddGridLevel(LcNwcGridSystem__Handle* p0, LcNwcGridLevel__Handle* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGridLevelDestroy(LcNwcGridLevel__Handle* p0);
 
@@ -1492,10 +1492,10 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcGridLevel__Handle* LiNwcGridLevelCreate(char* p0, double p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGridSystemDestroy(LcNwcGridSystem__Handle* p0);
@@ -1505,16 +1505,16 @@ internal partial class Module1
 	/// call returns.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcGridSystem__Handle* LiNwcGridSystemCreate(char* p0, double* p1, double* p2, double* p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSceneAddAttribute(LcNwcScene__Handle* p0, LcNwcAttribute__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcAttributeSetName(LcNwcAttribute__Handle* p0, char* p1);
@@ -1539,18 +1539,18 @@ internal partial class Module1
 	/// Takes both the geometry and the stream, so pass the same geometry the stream was opened
 	/// from.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcGeometryCloseStream(LcNwcGeometry__Handle* p0, LcNwcGeomStream__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcGeomStream__Handle* LiNwcGeometryOpenStream(LcNwcGeometry__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcGeometry__Handle* LiNwcGeometryCreate();
 
@@ -1560,28 +1560,28 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcUBaseWeakReference* CopyWeakReference(LcUBaseWeakReference* p0, LcUBaseWeakReference* p1);
 
 	/// <summary>
 	/// Narrow key and value names, an int and a mode. The int is returned as is.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int ReadRegistryInt(sbyte* p0, sbyte* p1, int p2, LcURegistry.Mode p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* LiNwcDataGetWideString(LcNwcData__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcUWideString* ConstructWideString(LcUWideString* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcData__Handle* LiNwcDataCreateCopy(LcNwcData__Handle* p0);
@@ -1592,7 +1592,7 @@ internal partial class Module1
 	/// and about 0.0283168 for volume.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcDataSetVolumeFloat(LcNwcData__Handle* p0, double p1);
 
@@ -1600,7 +1600,7 @@ internal partial class Module1
 	/// Area form of the float setter. A length factor applies here squared, so doubling every
 	/// length multiplies an area by 4.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcDataSetAreaFloat(LcNwcData__Handle* p0, double p1);
@@ -1608,7 +1608,7 @@ internal partial class Module1
 	/// <summary>
 	/// Linear form of the float setter. A length factor applies here once.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcDataSetLinearFloat(LcNwcData__Handle* p0, double p1);
@@ -1617,7 +1617,7 @@ internal partial class Module1
 	/// Converting from wide to narrow text cannot keep characters that the narrow encoding lacks.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void NarrowWideString(char* p0, LcUStringBuffer* p1);
 
@@ -1626,111 +1626,111 @@ internal partial class Module1
 	/// represent.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcDataSetName(LcNwcData__Handle* p0, char* p1, sbyte* p2);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern char* GetWideStringChars(LcUWideString* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyWideString(LcUWideString* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcUWideString* ConstructEmptyWideString(LcUWideString* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPlotEmbeddedFont__Handle* LiNwcPlotEmbeddedFontCreateRef(LcNwcPlotEmbeddedFont__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPlotCanvasStyle__Handle* LiNwcPlotCanvasStyleCreateRef(LcNwcPlotCanvasStyle__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcPlotViewportStyle__Handle* LiNwcPlotViewportStyleCreateRef(LcNwcPlotViewportStyle__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcSurface__Handle* LiNwcSurfaceCreateRef(LcNwcSurface__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPlotPathStreamStyle__Handle* LiNwcPlotPathStreamStyleCreateRef(LcNwcPlotPathStreamStyle__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcImageHeader__Handle* LiNwcImageHeaderCreateCopy(LcNwcImageHeader__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcGridSystem__Handle* LiNwcGridSystemCreateRef(LcNwcGridSystem__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcPlotArcSegment__Handle* LiNwcPlotArcSegmentCreateRef(LcNwcPlotArcSegment__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcGridLine__Handle* LiNwcGridLineCreateRef(LcNwcGridLine__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcAutodeskAssetData__Handle* LiNwcAutodeskAssetDataCreateCopy(LcNwcAutodeskAssetData__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcPlotCircleSegment__Handle* LiNwcPlotCircleSegmentCreateRef(LcNwcPlotCircleSegment__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcCurve2d__Handle* LiNwcCurve2dCreateRef(LcNwcCurve2d__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcPresenterData__Handle* LiNwcPresenterDataCreateCopy(LcNwcPresenterData__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __ExceptionPtrDestroy(void* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcBRepEntity__Handle* LiNwcBRepEntityCreateRef(LcNwcBRepEntity__Handle* p0);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcSchemaField__Handle* LiNwcSchemaFieldCreateCopy(LcNwcSchemaField__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcPlotPathFigureStyle__Handle* LiNwcPlotPathFigureStyleCreateRef(LcNwcPlotPathFigureStyle__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcPlotEllipseSegment__Handle* LiNwcPlotEllipseSegmentCreateRef(LcNwcPlotEllipseSegment__Handle* p0);
@@ -1739,65 +1739,65 @@ internal partial class Module1
 	/// Copies an exception_ptr. Each copy holds its own reference, which __ExceptionPtrDestroy
 	/// releases.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void __ExceptionPtrCopy(void* p0, void* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPlotFontStyle__Handle* LiNwcPlotFontStyleCreateRef(LcNwcPlotFontStyle__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcCommonLight__Handle* LiNwcCommonLightCreateRef(LcNwcCommonLight__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPlotStroke__Handle* LiNwcPlotStrokeCreateRef(LcNwcPlotStroke__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcNwcPlotTextStyle__Handle* LiNwcPlotTextStyleCreateRef(LcNwcPlotTextStyle__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcGridLevel__Handle* LiNwcGridLevelCreateRef(LcNwcGridLevel__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcPlotPaperStyle__Handle* LiNwcPlotPaperStyleCreateRef(LcNwcPlotPaperStyle__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcCurve__Handle* LiNwcCurveCreateRef(LcNwcCurve__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcSchemaBuilder__Handle* LiNwcSchemaBuilderCreateCopy(LcNwcSchemaBuilder__Handle* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcPlotPathStyle__Handle* LiNwcPlotPathStyleCreateRef(LcNwcPlotPathStyle__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LtNwcPlotBrush__Handle* LiNwcPlotBrushCreateRef(LtNwcPlotBrush__Handle* p0);
 
 	/// <summary>
 	/// A 3-component vector has indices 0, 1 and 2.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetVec3fComponent(LcLVec3f* p0, int p1);
@@ -1806,7 +1806,7 @@ internal partial class Module1
 	/// Writes into an LcUGuid, which ConstructGuid initialises and DestroyGuid releases.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void GetAssetGuid(LcOglProteinAsset* p0, LcUGuid* p1);
 
@@ -1825,7 +1825,7 @@ internal partial class Module1
 	/// <summary>
 	/// One-byte bool result, as with the other U1 returns.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	[SuppressUnmanagedCodeSecurity]
@@ -1836,21 +1836,21 @@ internal partial class Module1
 	/// because (ulong)(-1) is 18,446,744,073,709,551,615.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetPropertyDoubleArray(LcOglProteinProperty* p0, ulong p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double* GetPropertyColorArray(LcOglProteinProperty* p0, ulong p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double GetPropertyDouble(LcOglProteinProperty* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int GetPropertyInteger(LcOglProteinProperty* p0);
@@ -1858,7 +1858,7 @@ internal partial class Module1
 	/// <summary>
 	/// Returns a pointer to the nested choice-list type.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcOglProteinProperty.LcOglProteinChoiceList* GetPropertyChoiceList(LcOglProteinProperty* p0);
@@ -1867,44 +1867,44 @@ internal partial class Module1
 	/// Takes three direction components.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcDistantLightSetDirection(LcNwcDistantLight__Handle* p0, double p1, double p2, double p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcDistantLight__Handle* LiNwcDistantLightCreate();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSpotLightSetDirection(LcNwcSpotLight__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSpotLightSetPosition(LcNwcSpotLight__Handle* p0, double p1, double p2, double p3);
 
 	/// <summary>
 	/// Takes three doubles.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcSpotLightSetAttenuation(LcNwcSpotLight__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSpotLightSetCutOffAngle(LcNwcSpotLight__Handle* p0, double p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSpotLightSetDropOffRate(LcNwcSpotLight__Handle* p0, double p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcSpotLight__Handle* LiNwcSpotLightCreate();
@@ -1916,21 +1916,21 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSceneAddLight(LcNwcScene__Handle* p0, LcNwcCommonLight__Handle* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcCommonLightSetAutodeskLight(LcNwcCommonLight__Handle* p0, LcNwcAutodeskAsset__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcPointLightSetPosition(LcNwcPointLight__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcCommonLightSetEye(LcNwcCommonLight__Handle* p0, int p1);
 
@@ -1938,32 +1938,32 @@ internal partial class Module1
 	/// Takes three color components. The geometry color takes four.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcCommonLightSetSpecularColor(LcNwcCommonLight__Handle* p0, double p1, double p2, double p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcCommonLightSetAmbientColor(LcNwcCommonLight__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcCommonLightSetDiffuseColor(LcNwcCommonLight__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcCommonLightSetOn(LcNwcCommonLight__Handle* p0, int p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcPointLight__Handle* LiNwcPointLightCreate();
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcCommonLightDestroy(LcNwcCommonLight__Handle* p0);
 
@@ -1972,16 +1972,16 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool WideStringEquals(WideString* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetAssetName(LcOglProteinAsset* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void DestroyAssetEncoder(LcOglProteinAssetEncoder* p0);
@@ -1993,15 +1993,15 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcOglProteinAssetEncoder* CreateAssetEncoder(IAssetLibrary* p0, LcOglProteinAssetFileResolver* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetPropertyAsset(LcOglProteinProperty* p0, LcOglProteinAsset* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyString(LcOglProteinProperty* p0, char* p1);
@@ -2010,7 +2010,7 @@ internal partial class Module1
 	/// The array must hold at least p2 doubles and stay pinned for the call.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetPropertyDoubleArray(LcOglProteinProperty* p0, double* p1, ulong p2);
 
@@ -2019,7 +2019,7 @@ internal partial class Module1
 	/// that many doubles.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyColorArray(LcOglProteinProperty* p0, double* p1, ulong p2);
 
@@ -2032,7 +2032,7 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void SetPropertyFloatArray(LcOglProteinProperty* p0, double* p1, ulong p2);
 
 	/// <summary>
@@ -2044,7 +2044,7 @@ internal partial class Module1
 	internal unsafe static extern void* AllocateArray(ulong p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetPropertyUri(LcOglProteinProperty* p0, char* p1);
 
@@ -2053,31 +2053,31 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[return: MarshalAs(UnmanagedType.U1)]
 	internal unsafe static extern bool TryFindTextureFile(char* p0, char* p1, char* p2, ulong p3, LcUWideStringBuffer* p4);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetPropertyFilePath(LcOglProteinProperty* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetPropertyInteger(LcOglProteinProperty* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetPropertyChoice(LcOglProteinProperty* p0, int p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyDouble(LcOglProteinProperty* p0, double p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyEnum(LcOglProteinProperty* p0, int p1);
@@ -2086,7 +2086,7 @@ internal partial class Module1
 	/// The bool parameter is marshalled as one byte. Without U1 it would be sent as a four-byte
 	/// BOOL.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyBoolean(LcOglProteinProperty* p0, [MarshalAs(UnmanagedType.U1)] bool p1);
@@ -2095,7 +2095,7 @@ internal partial class Module1
 	/// Returns the property's Type enum by value.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcOglProteinProperty.Type GetPropertyType(LcOglProteinProperty* p0);
 
@@ -2103,7 +2103,7 @@ internal partial class Module1
 	/// Takes an index. A buffer whose GetWideStringBufferLength is 5 accepts indices 0 to 4.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern char* GetWideStringBufferAt(LcUWideStringBuffer* p0, int p1);
 
@@ -2111,17 +2111,17 @@ internal partial class Module1
 	/// Two overloads exist. This one takes no text, and the one taking a char* is declared further
 	/// down.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern WideString* ConstructPlatformWideString(WideString* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyReference(LcOglProteinProperty* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetPropertyTempFile(LcOglProteinProperty* p0, LcUTempFile* p1);
@@ -2131,7 +2131,7 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcUTempFile* ConstructTempFile(LcUTempFile* p0, char* p1);
 
 	/// <summary>
@@ -2139,19 +2139,19 @@ internal partial class Module1
 	/// int.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern int ReplaceInWideString(LcUWideStringBuffer* p0, char* p1, char* p2, int p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern char* GetPlatformWideStringChars(WideString* p0);
 
 	/// <summary>
 	/// Returns a one-byte bool.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -2163,35 +2163,35 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[return: MarshalAs(UnmanagedType.U1)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal static extern bool IsProteinAvailable();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetAssetName(LcOglProteinAsset* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetAssetDescription(LcOglProteinAsset* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void SetAssetCategory(LcOglProteinAsset* p0, char* p1);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void SetAssetKeywords(LcOglProteinAsset* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetAssetSchema(LcOglProteinAsset* p0, char* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcOglProteinProperty* FindAssetProperty(LcOglProteinAsset* p0, char* p1);
@@ -2202,34 +2202,34 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern ProteinAssetEncoder* ConstructProteinAssetEncoder(ProteinAssetEncoder* p0, IAssetLibrary* p1, LcOglProteinAssetFileResolver* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void DestroyPlatformWideString(WideString* p0);
 
 	/// <summary>
 	/// Overload that takes initial text. Call sites choose between the two forms by argument count.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern WideString* ConstructPlatformWideString(WideString* p0, char* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern IAssetLibraryManager* GetAssetLibraryManager();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyGuid(LcUGuid* p0);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcUGuid* ConstructGuid(LcUGuid* p0);
 
@@ -2237,11 +2237,11 @@ internal partial class Module1
 	/// Returns an int length, so the largest length it can express is 2,147,483,647.
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int GetWideStringBufferLength(LcUWideStringBuffer* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcUWideStringBuffer* AppendToWideStringBuffer(LcUWideStringBuffer* p0, char* p1);
@@ -2250,12 +2250,12 @@ internal partial class Module1
 	/// A unit vector has length 1. For example, (3, 0, 4) has length 5 and normalises to (0.6, 0,
 	/// 0.8).
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern LcLUnitVec3f* ConstructUnitVec3f(LcLUnitVec3f* p0, double p1, double p2, double p3);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void DestroyUnitVec3f(LcLUnitVec3f* p0);
@@ -2275,29 +2275,29 @@ internal partial class Module1
 	/// <summary>
 	/// Builds a line from a position and a unit vector that the caller has already constructed.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcLLine3f* ConstructLine3f(LcLLine3f* p0, LcLPos3f* p1, LcLUnitVec3f* p2);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void DestroyLine3f(LcLLine3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern double GetLineParameter(LcLLine3f* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcSceneAddSavedView(LcNwcScene__Handle* p0, LcNwcSavedView__Handle* p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcFolderViewAddSavedView(LcNwcFolderView__Handle* p0, LcNwcSavedView__Handle* p1);
 
 	/// <summary>
@@ -2305,7 +2305,7 @@ internal partial class Module1
 	/// LiNwcFolderViewAddSavedView take LcNwcSavedView__Handle*. Adding a folder therefore needs a
 	/// cast.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern LcNwcFolderView__Handle* LiNwcFolderViewCreate();
@@ -2313,7 +2313,7 @@ internal partial class Module1
 	/// <summary>
 	/// Three components of an up direction.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcViewAlignUp(LcNwcView__Handle* p0, double p1, double p2, double p3);
@@ -2321,13 +2321,13 @@ internal partial class Module1
 	/// <summary>
 	/// Three components of a view direction.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcViewAlignDirection(LcNwcView__Handle* p0, double p1, double p2, double p3);
 
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcViewSetPosition(LcNwcView__Handle* p0, double p1, double p2, double p3);
 
@@ -2336,51 +2336,51 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcViewSetHeightField(LcNwcView__Handle* p0, double p1);
 
 	/// <summary>
 	/// Projection enum, passed by value.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcViewSetProjection(LcNwcView__Handle* p0, LtNwcProjection__tag p1);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcSavedViewSetName(LcNwcSavedView__Handle* p0, char* p1);
 
 	/// <summary>
 	/// Takes two wide strings.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcURLAttributeAddURL(LcNwcURLAttribute__Handle* p0, char* p1, char* p2);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern LcNwcURLAttribute__Handle* LiNwcURLAttributeCreate();
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcFolderViewDestroy(LcNwcFolderView__Handle* p0);
 
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern char* GetAssetId(LcOglProteinAsset* p0);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcAutodeskMaterialSetMaterialAsset(LcNwcAutodeskMaterial__Handle* p0, LcNwcAutodeskAsset__Handle* p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void SetAssetId(LcOglProteinAsset* p0, char* p1);
@@ -2390,15 +2390,15 @@ internal partial class Module1
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal unsafe static extern void LiNwcMaterialSetEmissiveColor(LcNwcMaterial__Handle* p0, double p1, double p2, double p3);
 
 	[MethodImpl(MethodImplOptions.Unmanaged)]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern void LiNwcMaterialSetShininess(LcNwcMaterial__Handle* p0, double p1);
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[SuppressUnmanagedCodeSecurity]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal unsafe static extern void LiNwcMaterialSetAmbientColor(LcNwcMaterial__Handle* p0, double p1, double p2, double p3);
@@ -2413,7 +2413,7 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal static extern void _cexit();
 
 	/// <summary>
@@ -2422,14 +2422,14 @@ internal partial class Module1
 	/// </summary>
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	internal static extern void Sleep(uint p0);
 
 	/// <summary>
 	/// Ends the process at once. No managed finally blocks, finalizers or atexit handlers run after
 	/// it.
 	/// </summary>
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void abort();
@@ -2443,7 +2443,7 @@ internal partial class Module1
 	[SuppressUnmanagedCodeSecurity]
 	internal static extern void __security_init_cookie();
 
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	[SuppressUnmanagedCodeSecurity]
 	internal unsafe static extern int __FrameUnwindFilter(_EXCEPTION_POINTERS* p0);
@@ -2452,7 +2452,325 @@ internal partial class Module1
 	/// Calls the current terminate handler, which ends the process by default. It does not return.
 	/// </summary>
 	[SuppressUnmanagedCodeSecurity]
-	[DllImport("", EntryPoint = "", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
 	[MethodImpl(MethodImplOptions.Unmanaged)]
 	internal static extern void terminate();
+
+	/// <summary>
+	/// A native global flag: whether the model being converted is IFC.
+	/// </summary>
+	internal static bool aqb;
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void FreeWideString(char* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal static extern void ConsumeErrorLogCode(int p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long InterlockedCompareExchange64(long* p0, long p1, long p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long InterlockedReadInt64(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long InterlockedReadInt64Alt(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void DestructGeomByMaterial(NavisWorks16.GeomByMaterial* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void DestructFixedBlockD(std.FixedBlockD* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void IncrementIntTreeIterator(std.IntTreeIteratorBase* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void IncrementIntMapIterator(std.IntMapIteratorBase* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void DeallocateBlock(void* p0, ulong p1, ulong p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* FindIntTreeLowerBound(std.IntTree* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* FindIntMapLowerBound(std.IntMap* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void TidyLevelListContainer(std.LevelListContainer* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern std.LevelListNode* BuyLevelListNode(std.LevelListBase* p0, long p1, long p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* BuyIntTreeHeadNode(std.IntTreeBase* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* BuyIntMapHeadNode(std.IntMapBase* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* AllocateBlock(ulong p0, ulong p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void InsertIntTreeNode(std.IntTree* p0, std.IntTreeInsertResult* p1, [MarshalAs(UnmanagedType.U1)] bool p2, std.IntTreeEntry* p3, std.NilAllocatorTag p4);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void InsertIntMapNode(std.IntMap* p0, std.IntMapInsertResult* p1, [MarshalAs(UnmanagedType.U1)] bool p2, std.IntMapEntry* p3, std.NilAllocatorTag p4);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void glk(void* p0, ulong p1, ulong p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* gkx(ulong p0, ulong p1, [MarshalAs(UnmanagedType.U1)] bool p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* iop(std.pm* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern std.ps* ipe(std.pu* p0, long p1, long p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern int hjx(std.ae* p0, std.ae* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void iry(std.oy* p0, std.qm* p1, std.ae* p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void irz(std.oy* p0, std.qm* p1, std.ae* p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void iuh(std.StdElement* p0, std.StdElement* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void iec(std.ll* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void ied(std.ln* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern std.lm* ifm(std.lq* p0, std.ko* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern std.lo* ifn(std.lt* p0, std.kr* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long laf(long* p0, long p1, long p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long ihy(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long ihz(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void lag(LcUBaseWeakReference* p0, LcUBaseWeakReference* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void ikn(std.pi* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern std.StdElement* gxm(std.gw* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void glo(std.cc* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void hqw(std.cc* p0, std.cc* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void inc(std.pa* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kcv(std.StdListBaseA* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern LcOglProteinAsset* izs(Autodesk.Revit.DB.Visual.Asset p0, string p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kcx(std.SetHeadBase* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kcy(std.MapHeadBase* p0, std.IteratorValue* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jlu(std.MultisetNodeLink* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kcz(std.MultisetHeadBase* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kda(std.MultimapHeadBase* p0, NavisWorks16.GeoKey* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kdb(std.HashHeadBase* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long kdc(std.DequeHeadBase* p0, int* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jpl(std.StdWarningsBase* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern LcOglProteinProperty* lcd(LcOglProteinAsset* p0, char* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern LcOglProteinProperty.Type lbo(LcOglProteinProperty* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern LcOglProteinProperty.LcOglProteinChoiceList* lav(LcOglProteinProperty* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern int lau(LcOglProteinProperty* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern double lat(LcOglProteinProperty* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	[return: MarshalAs(UnmanagedType.U1)]
+	internal unsafe static extern bool laq(LcOglProteinProperty* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long lap(long* p0, long p1, long p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long izk(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long izl(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long lcn(long* p0, long p1, long p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long jco(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern long jcp(long* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jds(NavisWorks16.NwProperties* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jdx(NavisWorks16.MaterialData* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jln(std.FixedBlockC* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jho(std.ListNodeLink* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void jlt(std.StdVectorImplB* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void kci(std.ForwardHeadBase* p0, std.StdSetNode* p1, int* p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void gtn(fs* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void gjm(ae* p0, [MarshalAs(UnmanagedType.U1)] bool p1, ulong p2);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void ghs(ae* p0, ae* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern ae* gip(ae* p0, ae* p1, ulong p2, ulong p3);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void iid(NavisWorks16.NwGeom* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void gqd(fq* p0, fm* p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void gqw(fs* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* gso(fq* p0, LcNwcMaterial__Handle** p1);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void* grx(fv* p0);
+
+	[DllImport("nwcstub", SetLastError = true, CallingConvention = CallingConvention.Cdecl)]
+	[SuppressUnmanagedCodeSecurity]
+	internal unsafe static extern void gsz(fq* p0, gb* p1, [MarshalAs(UnmanagedType.U1)] bool p2, fp* p3, NilAllocatorTag p4);
 }

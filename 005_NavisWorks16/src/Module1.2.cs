@@ -13,7 +13,7 @@ internal partial class Module1
 
   internal static unsafe void SetNat64AttributeValue(LcNwcNat64Attribute* self, ulong value)
   {
-    LiNwcNat64AttributeSetValue(*(long*) self, value);
+    LiNwcNat64AttributeSetValue((LcNwcNat64Attribute__Handle*)*(long*) self, value);
   }
 
   /// <summary>
@@ -28,12 +28,12 @@ internal partial class Module1
 
   internal static unsafe void AddNodeToScene(NwcScene* self, LcNwcNode__Handle* node)
   {
-    LiNwcSceneAddNode(*(long*) self, node);
+    LiNwcSceneAddNode((LcNwcScene__Handle*)*(long*) self, node);
   }
 
   internal static unsafe void AddNodeToGroup(Group* self, LcNwcNode__Handle* node)
   {
-    LiNwcGroupAddNode(*(long*) self, node);
+    LiNwcGroupAddNode((LcNwcGroup__Handle*)*(long*) self, node);
   }
 
   internal static unsafe LcNwcAutodeskMaterial__Handle* GetAutodeskMaterialHandle(LcNwcAutodeskMaterial* self)
@@ -43,7 +43,7 @@ internal partial class Module1
 
   internal static unsafe void SetNodeName(Node* self, char* name)
   {
-    LiNwcNodeSetName(*(long*) self, name);
+    LiNwcNodeSetName((LcNwcNode__Handle*)*(long*) self, name);
   }
 
   /// <summary>
@@ -52,7 +52,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe Node* AssignNodeHandle(Node* self, LcNwcNode__Handle* handle)
   {
-    LiNwcNodeDestroy(*(long*) self);
+    LiNwcNodeDestroy((LcNwcNode__Handle*)*(long*) self);
     *(long*) self = (long) LiNwcNodeCreateRef(handle);
     return self;
   }
@@ -73,7 +73,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe Node* CopyNodeReference(Node* self, Node* other)
   {
-    LiNwcNodeDestroy(*(long*) self);
+    LiNwcNodeDestroy((LcNwcNode__Handle*)*(long*) self);
     LcNwcNode__Handle* handle = (LcNwcNode__Handle*) *(long*) other;
     *(long*) self = (long) LiNwcNodeCreateRef(handle);
     return self;
@@ -91,17 +91,17 @@ internal partial class Module1
 
   internal static unsafe void AddTriangleVertex(LcNwcGeometryStream* self, double x, double y, double z)
   {
-    LiNwcGeometryStreamTriangleVertex(*(long*) self, x, y, z);
+    LiNwcGeometryStreamTriangleVertex((LcNwcGeomStream__Handle*)*(long*) self, x, y, z);
   }
 
   internal static unsafe void SetMaterialDiffuseColor(LcNwcMaterial* self, double r, double g, double b)
   {
-    LiNwcMaterialSetDiffuseColor(*(long*) self, r, g, b);
+    LiNwcMaterialSetDiffuseColor((LcNwcMaterial__Handle*)*(long*) self, r, g, b);
   }
 
   internal static unsafe void SetMaterialTransparency(LcNwcMaterial* self, double t)
   {
-    LiNwcMaterialSetTransparency(*(long*) self, t);
+    LiNwcMaterialSetTransparency((LcNwcMaterial__Handle*)*(long*) self, t);
   }
 
   /// <summary>
@@ -109,12 +109,12 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void EndGeometryStream(LcNwcGeometryStream* self)
   {
-    LiNwcGeometryStreamEnd(*(long*) self);
+    LiNwcGeometryStreamEnd((LcNwcGeomStream__Handle*)*(long*) self);
   }
 
   internal static unsafe void AddLineVertex(LcNwcGeometryStream* self, double x, double y, double z)
   {
-    LiNwcGeometryStreamLineVertex(*(long*) self, x, y, z);
+    LiNwcGeometryStreamLineVertex((LcNwcGeomStream__Handle*)*(long*) self, x, y, z);
   }
 
   /// <summary>
@@ -123,7 +123,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void BeginGeometryStream(LcNwcGeometryStream* self, uint vertex_properties)
   {
-    LiNwcGeometryStreamBegin(*(long*) self, vertex_properties);
+    LiNwcGeometryStreamBegin((LcNwcGeomStream__Handle*)*(long*) self, vertex_properties);
   }
 
   /// <summary>
@@ -148,22 +148,22 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void AddPropertyToAttribute(LcNwcPropertyAttribute* self, char* user_name, sbyte* internal_name, LcNwcData__Handle* property)
   {
-    LiNwcPropertyAttributeAddProperty(*(long*) self, user_name, internal_name, property);
+    LiNwcPropertyAttributeAddProperty((LcNwcPropertyAttribute__Handle*)*(long*) self, user_name, internal_name, property);
   }
 
   internal static unsafe LtNwcDataType__tag GetDataType(Data* self)
   {
-    return LiNwcDataGetType(*(long*) self);
+    return LiNwcDataGetType((LcNwcData__Handle*)*(long*) self);
   }
 
   internal static unsafe void SetDataWideString(Data* self, char* value)
   {
-    LiNwcDataSetWideString(*(long*) self, value);
+    LiNwcDataSetWideString((LcNwcData__Handle*)*(long*) self, value);
   }
 
   internal static unsafe void SetDataInt32(Data* self, int value)
   {
-    LiNwcDataSetInt32(*(long*) self, value);
+    LiNwcDataSetInt32((LcNwcData__Handle*)*(long*) self, value);
   }
 
   /// <summary>
@@ -171,7 +171,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe void SetAttributeClassName(LcNwcAttribute* self, char* user_name, sbyte* internal_name)
   {
-    LiNwcAttributeSetClassName(*(long*) self, user_name, internal_name);
+    LiNwcAttributeSetClassName((LcNwcAttribute__Handle*)*(long*) self, user_name, internal_name);
   }
 
   internal static unsafe void ReleaseIteratorBase(std._Iterator_base12* self)
@@ -184,7 +184,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe LcNwcAttribute* CopyAttributeReference(LcNwcAttribute* self, LcNwcAttribute* other)
   {
-    LiNwcAttributeDestroy(*(long*) self);
+    LiNwcAttributeDestroy((LcNwcAttribute__Handle*)*(long*) self);
     LcNwcAttribute__Handle* handle = (LcNwcAttribute__Handle*) *(long*) other;
     *(long*) self = (long) LiNwcAttributeCreateRef(handle);
     return self;
@@ -229,7 +229,7 @@ internal partial class Module1
   /// </summary>
   internal static unsafe Guid* AssignGuidCopy(Guid* self, LcNwcGuid__Handle* handle)
   {
-    LiNwcGuidDestroy(*(long*) self);
+    LiNwcGuidDestroy((LcNwcGuid__Handle*)*(long*) self);
     *(long*) self = (long) LiNwcGuidCreateCopy(handle);
     return self;
   }
@@ -248,7 +248,7 @@ internal partial class Module1
 
   internal static unsafe void DestroyGuid(Guid* self)
   {
-    LiNwcGuidDestroy(*(long*) self);
+    LiNwcGuidDestroy((LcNwcGuid__Handle*)*(long*) self);
   }
 
   /// <summary>
@@ -297,12 +297,12 @@ internal partial class Module1
 
   internal static unsafe void SetGroupComposite(Group* self, int composite)
   {
-    LiNwcGroupSetComposite(*(long*) self, composite);
+    LiNwcGroupSetComposite((LcNwcGroup__Handle*)*(long*) self, composite);
   }
 
   internal static unsafe void SetGroupInsert(Group* self, int insert)
   {
-    LiNwcGroupSetInsert(*(long*) self, insert);
+    LiNwcGroupSetInsert((LcNwcGroup__Handle*)*(long*) self, insert);
   }
 
   internal static unsafe LcNwcGroup__Handle* GetGroupHandle(Group* self)
@@ -312,12 +312,12 @@ internal partial class Module1
 
   internal static unsafe void SetGroupLayer(Group* self, int layer)
   {
-    LiNwcGroupSetLayer(*(long*) self, layer);
+    LiNwcGroupSetLayer((LcNwcGroup__Handle*)*(long*) self, layer);
   }
 
   internal static unsafe void AddAttributeToNode(Node* self, LcNwcAttribute__Handle* attrib)
   {
-    LiNwcNodeAddAttribute(*(long*) self, attrib);
+    LiNwcNodeAddAttribute((LcNwcNode__Handle*)*(long*) self, attrib);
   }
 
   internal static unsafe LcNwcNode__Handle* GetNodeHandle(Node* self)
@@ -327,7 +327,7 @@ internal partial class Module1
 
   internal static unsafe int GetPropertyAttributeSize(LcNwcPropertyAttribute* self)
   {
-    return LiNwcPropertyAttributeSize(*(long*) self);
+    return LiNwcPropertyAttributeSize((LcNwcPropertyAttribute__Handle*)*(long*) self);
   }
 
   internal static unsafe LcNwcPropertyAttribute__Handle* GetPropertyAttributeHandle(LcNwcPropertyAttribute* self)
@@ -337,7 +337,7 @@ internal partial class Module1
 
   internal static unsafe void DestroyNode(Node* self)
   {
-    LiNwcNodeDestroy(*(long*) self);
+    LiNwcNodeDestroy((LcNwcNode__Handle*)*(long*) self);
   }
 
   internal static unsafe LcNwcAutodeskMaterial* CreateAutodeskMaterial(LcNwcAutodeskMaterial* self)
@@ -372,7 +372,7 @@ internal partial class Module1
   /// value equalled nComparand and the exchange took place.
   /// </summary>
   [return: MarshalAs(UnmanagedType.U1)]
-  internal static unsafe bool CompareExchangeInt64(long* pDest, long nValue, long nComparand)
+  internal static unsafe bool TryCompareExchangeInt64(long* pDest, long nValue, long nComparand)
   {
     return InterlockedCompareExchange64(pDest, nValue, nComparand) == nComparand;
   }
@@ -401,7 +401,7 @@ internal partial class Module1
   /// GeomByMaterial; with bit 0 clear, only the contents are torn down and the memory stays with
   /// the caller.
   /// </summary>
-  internal static unsafe void* DestroyGeomByMaterial(NavisWorks17.GeomByMaterial* self, uint flags)
+  internal static unsafe void* DestroyGeomByMaterial(NavisWorks16.GeomByMaterial* self, uint flags)
   {
     DestructGeomByMaterial(self);
     if (((int) flags & 1) != 0)
@@ -424,7 +424,7 @@ internal partial class Module1
   /// <summary>
   /// List nodes are 32 bytes: two 8-byte links come first, and the stored value starts 16 bytes in.
   /// </summary>
-  internal static unsafe NavisWorks17.LevelNode* GetKjValuePointer(std.LevelListConstIterator* self) => (NavisWorks17.LevelNode*) (*(long*) self + 16L);
+  internal static unsafe NavisWorks16.LevelNode* GetKjValuePointer(std.LevelListConstIterator* self) => (NavisWorks16.LevelNode*) (*(long*) self + 16L);
 
   /// <summary>
   /// Iterators compare only the node pointer they hold. Two iterators are equal only when they sit
@@ -524,9 +524,9 @@ internal partial class Module1
   /// Element _Pos lies _Pos × 8 bytes past the buffer start. For example, _Pos 3 reads base + 24.
   /// No bounds check is made.
   /// </summary>
-  internal static unsafe NavisWorks17.GroupTree** GetGroupTreeAt(std.FixedBlockD* self, ulong _Pos)
+  internal static unsafe NavisWorks16.GroupTree** GetGroupTreeAt(std.FixedBlockD* self, ulong _Pos)
   {
-    return (NavisWorks17.GroupTree**) ((long) (_Pos * 8UL) + *(long*) self);
+    return (NavisWorks16.GroupTree**) ((long) (_Pos * 8UL) + *(long*) self);
   }
 
   /// <summary>
@@ -546,9 +546,9 @@ internal partial class Module1
 
   internal static unsafe std.IntTreeEntry* ReturnKoValueAlt(std.IntTreeEntry* _Val) => _Val;
 
-  internal static unsafe NavisWorks17.LevelNode* ReturnLevelNodeValue(NavisWorks17.LevelNode* _Val) => _Val;
+  internal static unsafe NavisWorks16.LevelNode* ReturnLevelNodeValue(NavisWorks16.LevelNode* _Val) => _Val;
 
-  internal static unsafe NavisWorks17.LevelNode* GetKjHeadPointer(std.LevelListConstIterator* self) => (NavisWorks17.LevelNode*) (*(long*) self + 16L);
+  internal static unsafe NavisWorks16.LevelNode* GetKjHeadPointer(std.LevelListConstIterator* self) => (NavisWorks16.LevelNode*) (*(long*) self + 16L);
 
   /// <summary>
   /// Only the node pointer is kept; _Plist is accepted and ignored.
@@ -977,19 +977,19 @@ internal partial class Module1
     return result;
   }
 
-  internal static unsafe NavisWorks17.GroupTree** ReturnGroupTreeLink(NavisWorks17.GroupTree** _Val) => _Val;
+  internal static unsafe NavisWorks16.GroupTree** ReturnGroupTreeLink(NavisWorks16.GroupTree** _Val) => _Val;
 
   /// <summary>
   /// A null _Ptr is skipped, so nothing is written. Otherwise the link slot receives a copy of
   /// source's pointer.
   /// </summary>
-  internal static unsafe void LinkGroupTreeNode(std.GroupTreeAllocator* self, NavisWorks17.GroupTree** _Ptr, NavisWorks17.GroupTree** source)
+  internal static unsafe void LinkGroupTreeNode(std.GroupTreeAllocator* self, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** source)
   {
     if (_Ptr != null)
       *(long*) _Ptr = *(long*) source;
   }
 
-  internal static unsafe void LinkGroupTreeNodeAlt(std.GroupTreeAllocator* self, NavisWorks17.GroupTree** _Ptr, NavisWorks17.GroupTree** source)
+  internal static unsafe void LinkGroupTreeNodeAlt(std.GroupTreeAllocator* self, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** source)
   {
     if (_Ptr != null)
       *(long*) _Ptr = *(long*) source;
@@ -1003,7 +1003,7 @@ internal partial class Module1
 
   internal static unsafe std.IntTreeEntry* ReturnKoSlotAlt(std.IntTreeEntry* _Val) => _Val;
 
-  internal static unsafe NavisWorks17.LevelNode* ReturnLevelNodeSlot(NavisWorks17.LevelNode* _Val) => _Val;
+  internal static unsafe NavisWorks16.LevelNode* ReturnLevelNodeSlot(NavisWorks16.LevelNode* _Val) => _Val;
 
   /// <summary>
   /// Entries own nothing, so releasing one runs no code.
@@ -1038,7 +1038,7 @@ internal partial class Module1
 
   internal static unsafe int* CastKrToIntSlot(std.IntMapEntry* _Val) => (int*) _Val;
 
-  internal static unsafe NavisWorks17.LevelNode* ReturnLevelNodeSlotAlt(NavisWorks17.LevelNode* _Val) => _Val;
+  internal static unsafe NavisWorks16.LevelNode* ReturnLevelNodeSlotAlt(NavisWorks16.LevelNode* _Val) => _Val;
 
   internal static unsafe void LinkMmNode(std.LevelNodeAllocator* self, std.LevelListNode** _Ptr, std.LevelListNode** source)
   {

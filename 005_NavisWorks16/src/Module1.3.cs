@@ -5,7 +5,7 @@ using Autodesk.Revit.DB.Electrical;
 using Autodesk.Revit.DB.ExtensibleStorage;
 using Autodesk.Revit.DB.Plumbing;
 using Autodesk.Revit.UI;
-using NavisWorks17;
+using NavisWorks16;
 using System.Diagnostics.CodeAnalysis;
 using System.IO.Compression;
 using System.Runtime.CompilerServices;
@@ -49,12 +49,12 @@ internal partial class Module1
 		return _Arg;
 	}
 
-	internal unsafe static NavisWorks17.LevelNode* ReturnLevelNodePointer(NavisWorks17.LevelNode* _Arg)
+	internal unsafe static NavisWorks16.LevelNode* ReturnLevelNodePointer(NavisWorks16.LevelNode* _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void AssignGroupTreeLink(std.jm* _Al, NavisWorks17.GroupTree** _Ptr, NavisWorks17.GroupTree** value)
+	internal unsafe static void AssignGroupTreeLink(std.jm* _Al, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
 		// A null slot is left untouched. Otherwise the 8-byte pointer in value is copied into the
 		// slot, and the allocator argument is never read.
@@ -65,12 +65,12 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static NavisWorks17.GroupTree** ReturnGroupTreePointerPointer(NavisWorks17.GroupTree** _Arg)
+	internal unsafe static NavisWorks16.GroupTree** ReturnGroupTreePointerPointer(NavisWorks16.GroupTree** _Arg)
 	{
 		return _Arg;
 	}
 
-	internal unsafe static void AssignGroupTreeLinkCopy(std.jm* _Al, NavisWorks17.GroupTree** _Ptr, NavisWorks17.GroupTree** value)
+	internal unsafe static void AssignGroupTreeLinkCopy(std.jm* _Al, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
 		bool flag = _Ptr != null;
 		if (flag)
@@ -202,7 +202,7 @@ internal partial class Module1
 		return self;
 	}
 
-	internal unsafe static void AssignGroupTreeLinkAlt(std.jm* self, NavisWorks17.GroupTree** _Ptr, NavisWorks17.GroupTree** value)
+	internal unsafe static void AssignGroupTreeLinkAlt(std.jm* self, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
 		bool flag = _Ptr != null;
 		if (flag)
@@ -211,7 +211,7 @@ internal partial class Module1
 		}
 	}
 
-	internal unsafe static void AssignGroupTreeLinkShadow(std.jm* self, NavisWorks17.GroupTree** _Ptr, NavisWorks17.GroupTree** value)
+	internal unsafe static void AssignGroupTreeLinkShadow(std.jm* self, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
 		bool flag = _Ptr != null;
 		if (flag)
@@ -436,22 +436,22 @@ internal partial class Module1
 	{
 		// Each Lc/Nwc wrapper keeps its native handle in its first 8 bytes. *(long*)self reads
 		// that handle, so self must wrap a handle that has already been created or set.
-		Module1.LiNwcGeometryStreamLineStripVertex(*(long*)self, x, y, z);
+		Module1.LiNwcGeometryStreamLineStripVertex((LcNwcGeomStream__Handle*)*(long*)self, x, y, z);
 	}
 
 	internal unsafe static void SetStreamColor(LcNwcGeometryStream* self, double r, double g, double b, double alpha)
 	{
-		Module1.LiNwcGeometryStreamColor(*(long*)self, r, g, b, alpha);
+		Module1.LiNwcGeometryStreamColor((LcNwcGeomStream__Handle*)*(long*)self, r, g, b, alpha);
 	}
 
 	internal unsafe static void SetGroupCollection(Group* self, int collection)
 	{
-		Module1.LiNwcGroupSetCollection(*(long*)self, collection);
+		Module1.LiNwcGroupSetCollection((LcNwcGroup__Handle*)*(long*)self, collection);
 	}
 
 	internal unsafe static void SetSceneGraduatedBackground(NwcScene* self, double* colour1, double* colour2)
 	{
-		Module1.LiNwcSceneSetGraduatedBackground(*(long*)self, colour1, colour2);
+		Module1.LiNwcSceneSetGraduatedBackground((LcNwcScene__Handle*)*(long*)self, colour1, colour2);
 	}
 
 	internal unsafe static LcNwcView__Handle* GetViewHandle(LcNwcView* self)
@@ -463,12 +463,12 @@ internal partial class Module1
 
 	internal unsafe static void SetSceneCurrentView(NwcScene* self, LcNwcView__Handle* view)
 	{
-		Module1.LiNwcSceneSetCurrentView(*(long*)self, view);
+		Module1.LiNwcSceneSetCurrentView((LcNwcScene__Handle*)*(long*)self, view);
 	}
 
 	internal unsafe static void SetViewRenderStyle(LcNwcView* self, LtNwcRenderStyle__tag style)
 	{
-		Module1.LiNwcViewSetRenderStyle(*(long*)self, style);
+		Module1.LiNwcViewSetRenderStyle((LcNwcView__Handle*)*(long*)self, style);
 	}
 
 	internal unsafe static LcNwcSavedView__Handle* GetSavedViewHandle(LcNwcSavedView* self)
@@ -483,12 +483,12 @@ internal partial class Module1
 
 	internal unsafe static void SetViewWorldUpVector(LcNwcView* self, double x, double y, double z)
 	{
-		Module1.LiNwcViewSetWorldUpVector(*(long*)self, x, y, z);
+		Module1.LiNwcViewSetWorldUpVector((LcNwcView__Handle*)*(long*)self, x, y, z);
 	}
 
 	internal unsafe static void DescribeSceneXRef(NwcScene* self, char* xref_name, char* resolved_name)
 	{
-		Module1.LiNwcSceneDescribeXRef(*(long*)self, xref_name, resolved_name);
+		Module1.LiNwcSceneDescribeXRef((LcNwcScene__Handle*)*(long*)self, xref_name, resolved_name);
 	}
 
 	internal unsafe static LcNwcTransform__Handle* GetTransformHandle2(LcNwcTransform* self)
@@ -498,33 +498,33 @@ internal partial class Module1
 
 	internal unsafe static void ApplySceneTransform(NwcScene* self, LcNwcTransform__Handle* transform)
 	{
-		Module1.LiNwcSceneApplyTransform(*(long*)self, transform);
+		Module1.LiNwcSceneApplyTransform((LcNwcScene__Handle*)*(long*)self, transform);
 	}
 
 	internal unsafe static void SetSceneLinearUnits(NwcScene* self, LtNwcLinearUnits__tag units)
 	{
-		Module1.LiNwcSceneSetLinearUnits(*(long*)self, units);
+		Module1.LiNwcSceneSetLinearUnits((LcNwcScene__Handle*)*(long*)self, units);
 	}
 
 	internal unsafe static void SetSceneWorldUpVector(NwcScene* self, double x, double y, double z)
 	{
-		Module1.LiNwcSceneSetWorldUpVector(*(long*)self, x, y, z);
+		Module1.LiNwcSceneSetWorldUpVector((LcNwcScene__Handle*)*(long*)self, x, y, z);
 	}
 
 	internal unsafe static void AddStreamTriangleIndex(LcNwcGeometryStream* self, int index)
 	{
-		Module1.LiNwcGeometryStreamTriangleIndex(*(long*)self, index);
+		Module1.LiNwcGeometryStreamTriangleIndex((LcNwcGeomStream__Handle*)*(long*)self, index);
 	}
 
 	internal unsafe static void AddStreamNormal(LcNwcGeometryStream* self, double x, double y, double z)
 	{
-		Module1.LiNwcGeometryStreamNormal(*(long*)self, x, y, z);
+		Module1.LiNwcGeometryStreamNormal((LcNwcGeomStream__Handle*)*(long*)self, x, y, z);
 	}
 
 	internal unsafe static int AddStreamIndexedVertex(LcNwcGeometryStream* self, double x, double y, double z)
 	{
 		// The int from the native call is returned unchanged.
-		return Module1.LiNwcGeometryStreamIndexedVertex(*(long*)self, x, y, z);
+		return Module1.LiNwcGeometryStreamIndexedVertex((LcNwcGeomStream__Handle*)*(long*)self, x, y, z);
 	}
 
 	internal unsafe static LcNwcScene__Handle* GetSceneHandle(NwcScene* self)
@@ -534,7 +534,7 @@ internal partial class Module1
 
 	internal unsafe static void AddSceneAutodeskEnvironment(NwcScene* self, LcNwcAutodeskAsset__Handle* asset)
 	{
-		Module1.LiNwcSceneAddAutodeskEnvironment(*(long*)self, asset);
+		Module1.LiNwcSceneAddAutodeskEnvironment((LcNwcScene__Handle*)*(long*)self, asset);
 	}
 
 	internal unsafe static LcNwcGridSystem__Handle* GetGridSystemHandle(LcNwcGridSystem* self)
@@ -544,7 +544,7 @@ internal partial class Module1
 
 	internal unsafe static void AddSceneGridSystem(NwcScene* self, LcNwcGridSystem__Handle* system)
 	{
-		Module1.LiNwcSceneAddGridSystem(*(long*)self, system);
+		Module1.LiNwcSceneAddGridSystem((LcNwcScene__Handle*)*(long*)self, system);
 	}
 
 	internal unsafe static LcNwcGridLine__Handle* GetGridLineHandle(LcNwcGridLine* self)
@@ -554,27 +554,27 @@ internal partial class Module1
 
 	internal unsafe static void AddGridSystemLine(LcNwcGridSystem* self, LcNwcGridLine__Handle* line)
 	{
-		Module1.LiNwcGridSystemAddGridLine(*(long*)self, line);
+		Module1.LiNwcGridSystemAddGridLine((LcNwcGridSystem__Handle*)*(long*)self, line);
 	}
 
 	internal unsafe static void AddGridLineLinearSegment(LcNwcGridLine* self, double* start, double* end)
 	{
-		Module1.LiNwcGridLineAddLinearSegment(*(long*)self, start, end);
+		Module1.LiNwcGridLineAddLinearSegment((LcNwcGridLine__Handle*)*(long*)self, start, end);
 	}
 
 	internal unsafe static void AddGridLineArcSegment(LcNwcGridLine* self, double* centre, double* start, double* end)
 	{
-		Module1.LiNwcGridLineAddArcSegment(*(long*)self, centre, start, end);
+		Module1.LiNwcGridLineAddArcSegment((LcNwcGridLine__Handle*)*(long*)self, centre, start, end);
 	}
 
 	internal unsafe static void SetGridLineVerticalExtents(LcNwcGridLine* self, double min_elevation, double max_elevation)
 	{
-		Module1.LiNwcGridLineSetVerticalExtents(*(long*)self, min_elevation, max_elevation);
+		Module1.LiNwcGridLineSetVerticalExtents((LcNwcGridLine__Handle*)*(long*)self, min_elevation, max_elevation);
 	}
 
 	internal unsafe static void DestroyGridLine(LcNwcGridLine* self)
 	{
-		Module1.LiNwcGridLineDestroy(*(long*)self);
+		Module1.LiNwcGridLineDestroy((LcNwcGridLine__Handle*)*(long*)self);
 	}
 
 	/// <summary>
@@ -594,12 +594,12 @@ internal partial class Module1
 
 	internal unsafe static void AddGridSystemLevel(LcNwcGridSystem* self, LcNwcGridLevel__Handle* level)
 	{
-		Module1.LiNwcGridSystemAddGridLevel(*(long*)self, level);
+		Module1.LiNwcGridSystemAddGridLevel((LcNwcGridSystem__Handle*)*(long*)self, level);
 	}
 
 	internal unsafe static void DestroyGridLevel(LcNwcGridLevel* self)
 	{
-		Module1.LiNwcGridLevelDestroy(*(long*)self);
+		Module1.LiNwcGridLevelDestroy((LcNwcGridLevel__Handle*)*(long*)self);
 	}
 
 	/// <summary>
@@ -613,7 +613,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyGridSystem(LcNwcGridSystem* self)
 	{
-		Module1.LiNwcGridSystemDestroy(*(long*)self);
+		Module1.LiNwcGridSystemDestroy((LcNwcGridSystem__Handle*)*(long*)self);
 	}
 
 	/// <summary>
@@ -627,12 +627,12 @@ internal partial class Module1
 
 	internal unsafe static void AddSceneAttribute(NwcScene* self, LcNwcAttribute__Handle* attribute)
 	{
-		Module1.LiNwcSceneAddAttribute(*(long*)self, attribute);
+		Module1.LiNwcSceneAddAttribute((LcNwcScene__Handle*)*(long*)self, attribute);
 	}
 
 	internal unsafe static void SetAttributeName(LcNwcAttribute* self, char* name)
 	{
-		Module1.LiNwcAttributeSetName(*(long*)self, name);
+		Module1.LiNwcAttributeSetName((LcNwcAttribute__Handle*)*(long*)self, name);
 	}
 
 	[return: MarshalAs(UnmanagedType.U1)]
@@ -672,7 +672,7 @@ internal partial class Module1
 
 	internal unsafe static void DestroyGeometry(LcNwcGeometry* self)
 	{
-		Module1.LiNwcNodeDestroy(*(long*)self);
+		Module1.LiNwcNodeDestroy((LcNwcNode__Handle*)*(long*)self);
 	}
 
 	internal unsafe static LcNwcGeometry* CastNwGeomToGeometry(NwGeom* self)
@@ -687,7 +687,7 @@ internal partial class Module1
 
 	internal unsafe static void CloseGeometryStream(LcNwcGeometry* self, LcNwcGeomStream__Handle* stream)
 	{
-		Module1.LiNwcGeometryCloseStream(*(long*)self, stream);
+		Module1.LiNwcGeometryCloseStream((LcNwcGeometry__Handle*)*(long*)self, stream);
 	}
 
 	internal unsafe static LcNwcGeometry__Handle* GetGeometryHandle(LcNwcGeometry* self)
@@ -697,7 +697,7 @@ internal partial class Module1
 
 	internal unsafe static LcNwcGeomStream__Handle* OpenGeometryStream(LcNwcGeometry* self)
 	{
-		return Module1.LiNwcGeometryOpenStream(*(long*)self);
+		return Module1.LiNwcGeometryOpenStream((LcNwcGeometry__Handle*)*(long*)self);
 	}
 
 	/// <summary>

@@ -51,7 +51,7 @@ internal partial class Module1
                           1 : 0) != 0;
     }
 
-    internal static unsafe NavisWorks17.RevitProteinAssetUtils* PassThroughProteinUtils(NavisWorks17.RevitProteinAssetUtils* a)
+    internal static unsafe NavisWorks16.RevitProteinAssetUtils* PassThroughProteinUtils(NavisWorks16.RevitProteinAssetUtils* a)
     {
         return a;
     }
@@ -59,7 +59,7 @@ internal partial class Module1
     /// <summary>
     /// The body is empty, so nothing is released.
     /// </summary>
-    internal static unsafe void ResetProteinUtils(NavisWorks17.RevitProteinAssetUtils* a)
+    internal static unsafe void ResetProteinUtils(NavisWorks16.RevitProteinAssetUtils* a)
     {
     }
 
@@ -321,7 +321,7 @@ internal partial class Module1
     /// <summary>
     /// A plain pointer cast with no offset adjustment.
     /// </summary>
-    internal static unsafe std.StdWarningsBase* AsStdWarningsBase(NavisWorks17.RevitWarnings* a)
+    internal static unsafe std.StdWarningsBase* AsStdWarningsBase(NavisWorks16.RevitWarnings* a)
     {
         return (std.StdWarningsBase*)a;
     }
@@ -598,7 +598,7 @@ internal partial class Module1
     /// Cleanup through jds always runs. The storage is freed only when bit 0 of A_0 is set, and the
     /// other bits are ignored. The pointer is returned in both cases.
     /// </summary>
-    internal static unsafe void* DeleteNwProperties(NavisWorks17.NwProperties* a, uint A_0)
+    internal static unsafe void* DeleteNwProperties(NavisWorks16.NwProperties* a, uint A_0)
     {
         jds(a);
         if (0u != (A_0 & 1u))
@@ -620,7 +620,7 @@ internal partial class Module1
     /// <summary>
     /// Same flag rule: jdx always runs, and freeing with size 24 follows only when bit 0 is set.
     /// </summary>
-    internal static unsafe void* DeleteMaterialData(NavisWorks17.MaterialData* a, uint A_0)
+    internal static unsafe void* DeleteMaterialData(NavisWorks16.MaterialData* a, uint A_0)
     {
         jdx(a);
         if (0u != (A_0 & 1u))
@@ -1220,7 +1220,7 @@ internal partial class Module1
         glk(*(void**)a, 1ul, 56ul);
     }
 
-    internal static unsafe std.StdSetIterC* FindSetNode(std.MultimapHeadBase* a, std.StdSetIterC* b, NavisWorks17.GeoKey* _Keyval)
+    internal static unsafe std.StdSetIterC* FindSetNode(std.MultimapHeadBase* a, std.StdSetIterC* b, NavisWorks16.GeoKey* _Keyval)
     {
         *(long*)b = kda(a, _Keyval);
         return b;

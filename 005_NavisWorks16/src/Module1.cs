@@ -1,6 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
-using NavisWorks17;
+using NavisWorks16;
 using std;
 
 #pragma warning disable 168
@@ -17,13 +17,13 @@ internal partial class Module1 {
     /// and the memory stays with the caller.
     /// </summary>
     internal static unsafe void* DeletePropertyAttribute(LcNwcPropertyAttribute* self, uint flags) {
-        LiNwcAttributeDestroy(*(long*)self);
+        LiNwcAttributeDestroy((LcNwcAttribute__Handle*)*(long*)self);
         if ((flags & 1u) != 0u) delete(self, 8uL);
         return self;
     }
 
     internal static unsafe void ReleasePropertyAttribute(LcNwcPropertyAttribute* self) {
-        LiNwcAttributeDestroy(*(long*)self);
+        LiNwcAttributeDestroy((LcNwcAttribute__Handle*)*(long*)self);
     }
 
     [SpecialName]
@@ -57,7 +57,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ReleaseTransform(LcNwcTransform* self) {
-        LiNwcAttributeDestroy(*(long*)self);
+        LiNwcAttributeDestroy((LcNwcAttribute__Handle*)*(long*)self);
     }
 
     internal static unsafe cd* ForwardCd(cd* _Arg) {
@@ -77,7 +77,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void SetSceneIsPlot(NwcScene* self, int isPlot) {
-        LiNwcSceneSetIsPlot(*(long*)self, isPlot);
+        LiNwcSceneSetIsPlot((LcNwcScene__Handle*)*(long*)self, isPlot);
     }
 
     internal static unsafe LcNwcSheetInfo_Handle* GetSheetInfoHandle(LcNwcSheetInfo* self) {
@@ -85,27 +85,27 @@ internal partial class Module1 {
     }
 
     internal static unsafe void AddSheetInfo(LcNwcFileInfo* self, LcNwcSheetInfo_Handle* sheet) {
-        LiNwcFileInfoAddSheetInfo(*(long*)self, sheet);
+        LiNwcFileInfoAddSheetInfo((LcNwcFileInfo_Handle*)*(long*)self, sheet);
     }
 
     internal static unsafe void SetCurrentSheetId(LcNwcFileInfo* self, char* sheet_id) {
-        LiNwcFileInfoSetCurrentSheetId(*(long*)self, sheet_id);
+        LiNwcFileInfoSetCurrentSheetId((LcNwcFileInfo_Handle*)*(long*)self, sheet_id);
     }
 
     internal static unsafe void SetSheetType(LcNwcSheetInfo* self, LtNwcSheetType__tag type) {
-        LiNwcSheetInfoSetType(*(long*)self, type);
+        LiNwcSheetInfoSetType((LcNwcSheetInfo_Handle*)*(long*)self, type);
     }
 
     internal static unsafe void SetSheetId(LcNwcSheetInfo* self, char* id) {
-        LiNwcSheetInfoSetId(*(long*)self, id);
+        LiNwcSheetInfoSetId((LcNwcSheetInfo_Handle*)*(long*)self, id);
     }
 
     internal static unsafe void SetSheetUserName(LcNwcSheetInfo* self, char* name) {
-        LiNwcSheetInfoSetUserName(*(long*)self, name);
+        LiNwcSheetInfoSetUserName((LcNwcSheetInfo_Handle*)*(long*)self, name);
     }
 
     internal static unsafe void SetSheetGuid(LcNwcSheetInfo* self, LcNwcGuid__Handle* guid) {
-        LiNwcSheetInfoSetGuid(*(long*)self, guid);
+        LiNwcSheetInfoSetGuid((LcNwcSheetInfo_Handle*)*(long*)self, guid);
     }
 
     /// <summary>
@@ -119,7 +119,7 @@ internal partial class Module1 {
 
     internal static unsafe int UpdateProgress(LcNwcProgress* self, double fraction) {
         // The host's progress result is narrowed to int before it is returned.
-        return (int)LiNwcProgressUpdate(*(long*)self, fraction);
+        return (int)LiNwcProgressUpdate((LcNwcProgress__Handle*)*(long*)self, fraction);
     }
 
     [SpecialName]
@@ -470,10 +470,6 @@ internal partial class Module1 {
         return _Ptr;
     }
 
-    internal static unsafe LcNwcNode__Handle* GetNodeHandle(Node* self) {
-        return (LcNwcNode__Handle*)*(long*)self;
-    }
-
     /// <summary>
     /// The node copy takes its own host reference in the same way as the attribute copies, so
     /// source and copy are released independently.
@@ -511,7 +507,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ReleaseAttribute(LcNwcAttribute* self) {
-        LiNwcAttributeDestroy(*(long*)self);
+        LiNwcAttributeDestroy((LcNwcAttribute__Handle*)*(long*)self);
     }
 
     internal static unsafe LcNwcPropertyAttribute* CreatePropertyAttribute(LcNwcPropertyAttribute* self) {
@@ -551,27 +547,27 @@ internal partial class Module1 {
     }
 
     internal static unsafe double GetDataFloat(Data* self) {
-        return LiNwcDataGetFloat(*(long*)self);
+        return LiNwcDataGetFloat((LcNwcData__Handle*)*(long*)self);
     }
 
     internal static unsafe int GetDataBoolean(Data* self) {
-        return LiNwcDataGetBoolean(*(long*)self);
+        return LiNwcDataGetBoolean((LcNwcData__Handle*)*(long*)self);
     }
 
     internal static unsafe int GetDataNameEnum(Data* self, sbyte* type_name, char** user_name, int* value) {
-        return LiNwcDataGetNameEnum(*(long*)self, type_name, user_name, value);
+        return LiNwcDataGetNameEnum((LcNwcData__Handle*)*(long*)self, type_name, user_name, value);
     }
 
     internal static unsafe int GetOption(LcNwcOptionSet* self, sbyte* name, LcNwcData__Handle* value) {
-        return LiNwcOptionSetGetOption(*(long*)self, name, value);
+        return LiNwcOptionSetGetOption((LcNwcOptionSet__Handle*)*(long*)self, name, value);
     }
 
     internal static unsafe void SetDataFloat(Data* self, double value) {
-        LiNwcDataSetFloat(*(long*)self, value);
+        LiNwcDataSetFloat((LcNwcData__Handle*)*(long*)self, value);
     }
 
     internal static unsafe void SetDataBoolean(Data* self, int value) {
-        LiNwcDataSetBoolean(*(long*)self, value);
+        LiNwcDataSetBoolean((LcNwcData__Handle*)*(long*)self, value);
     }
 
     internal static unsafe LcNwcData__Handle* GetDataHandle(Data* self) {
@@ -580,11 +576,11 @@ internal partial class Module1 {
 
     internal static unsafe void DefineOption(LcNwcOptionSet* self, sbyte* name, LcNwcData__Handle* value,
         LtNwcOptionProfile__tag profile, int flags, sbyte* class_name) {
-        LiNwcOptionSetDefineOption(*(long*)self, name, value, profile, flags, class_name);
+        LiNwcOptionSetDefineOption((LcNwcOptionSet__Handle*)*(long*)self, name, value, profile, flags, class_name);
     }
 
     internal static unsafe void SetDataNameEnum(Data* self, char* user_name, sbyte* type_name, int value) {
-        LiNwcDataSetNameEnum(*(long*)self, user_name, type_name, value);
+        LiNwcDataSetNameEnum((LcNwcData__Handle*)*(long*)self, user_name, type_name, value);
     }
 
     internal static unsafe LcNwcOptionSet__Handle* GetOptionSetHandle(LcNwcOptionSet* self) {
@@ -595,14 +591,14 @@ internal partial class Module1 {
         // The reference this wrapper already held is released before it takes a fresh reference
         // from the other set's handle. The old set is never leaked, and the wrapper ends up
         // holding exactly one reference.
-        LiNwcOptionSetDestroy(*(long*)self);
+        LiNwcOptionSetDestroy((LcNwcOptionSet__Handle*)*(long*)self);
         LcNwcOptionSet__Handle* handle = (LcNwcOptionSet__Handle*)*(long*)other;
         *(long*)self = (long)LiNwcOptionSetCreateRef(handle);
         return self;
     }
 
     internal static unsafe void ReleaseOptionSet(LcNwcOptionSet* self) {
-        LiNwcOptionSetDestroy(*(long*)self);
+        LiNwcOptionSetDestroy((LcNwcOptionSet__Handle*)*(long*)self);
     }
 
     internal static unsafe LcNwcOptionSet* CreateOptionSet(LcNwcOptionSet* self) {
@@ -611,11 +607,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe void EndProgressSubOp(LcNwcProgress* self, int completed) {
-        LiNwcProgressEndSubOp(*(long*)self, completed);
+        LiNwcProgressEndSubOp((LcNwcProgress__Handle*)*(long*)self, completed);
     }
 
     internal static unsafe void BeginProgressSubOp(LcNwcProgress* self, double fraction, char* message) {
-        LiNwcProgressBeginSubOp(*(long*)self, fraction, message);
+        LiNwcProgressBeginSubOp((LcNwcProgress__Handle*)*(long*)self, fraction, message);
     }
 
     /// <summary>
@@ -774,7 +770,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void ReleaseMaterial(LcNwcMaterial* self) {
-        LiNwcAttributeDestroy(*(long*)self);
+        LiNwcAttributeDestroy((LcNwcAttribute__Handle*)*(long*)self);
     }
 
     /// <summary>

@@ -131,7 +131,7 @@ namespace NavisWorks16
                         {
                             // A GUID name cannot clash with existing view names. It is passed back
                             // through the ref argument so the caller can find the view again.
-                            string viewName = Guid.NewGuid().ToString();
+                            string viewName = System.Guid.NewGuid().ToString();
                             created_view_name = viewName;
                             view.Name = viewName;
                             try

@@ -13,6 +13,109 @@ namespace NavisWorks16
         private static Autodesk.Revit.Product m_product = null;
         private static double m_progress_remaining;
         private static double m_last_progress_remaining;
+        private LcRvtFileType m_file_type;
+        private LcFailureProcessor m_failure_processor;
+
+        public LcRevitLoad(LcRvtFileType file_type)
+        {
+            m_file_type = file_type;
+        }
+
+        /// <summary>
+        /// Opens the file for its view info, reporting to the host's progress. The model host's
+        /// product is started on the first load and kept for UninitializeProduct.
+        /// </summary>
+        public unsafe LtNwcLoadStatus__tag DoInitForViewInfo(char* pathname, LcNwcProgress__Handle* progress_handle)
+        {
+            m_filename = new string(pathname);
+            m_progress = new RevitLoadProgress(progress_handle);
+            if (m_product == null)
+            {
+                m_product = Autodesk.Revit.Product.Start();
+            }
+            m_application = m_product.Application;
+
+            ResetProgress();
+            m_application.ProgressChanged += OpenProgressChanged;
+            m_failure_processor = new LcFailureProcessor();
+            m_application.RegisterFailuresProcessor(m_failure_processor);
+            try
+            {
+                m_document = m_application.OpenDocumentFile(m_filename);
+            }
+            catch (System.OperationCanceledException)
+            {
+                m_progress.Cancel();
+                return LtNwcLoadStatus__tag.eLoadCancelled;
+            }
+            catch (System.Exception)
+            {
+                return LtNwcLoadStatus__tag.eLoadFailed;
+            }
+            m_warnings = m_failure_processor.GetErrorMsg();
+            m_main_view = m_document.ActiveView;
+            return LtNwcLoadStatus__tag.eLoadOk;
+        }
+
+        /// <summary>
+        /// Adds a sheet info for each view of the model to the host's file info, and makes the main
+        /// view the current sheet.
+        /// </summary>
+        public unsafe LtNwcLoadStatus__tag ProcessViews(LcNwcFileInfo_Handle* file_handle, void* user_data, LcIRevitParameters* @params)
+        {
+            LcNwcFileInfo file_info;
+            Module1.InitFileInfo(&file_info, file_handle);
+            View main_view = m_main_view;
+            FilteredElementIterator iterator = new FilteredElementCollector(m_document).WherePasses(new ElementClassFilter(typeof(View))).GetElementIterator();
+            while (iterator.MoveNext())
+            {
+                // Is2DView looks at m_main_view.
+                m_main_view = iterator.Current as View;
+                LcNwcSheetInfo sheet;
+                *(long*)&sheet = (long)Module1.LiNwcSheetInfoCreate();
+                fixed (char* id = m_main_view.Id.ToString(), name = m_main_view.Name)
+                {
+                    Module1.SetSheetId(&sheet, id);
+                    Module1.SetSheetUserName(&sheet, name);
+                }
+                Module1.SetSheetType(&sheet, Is2DView() ? LtNwcSheetType__tag.eSheet2D : LtNwcSheetType__tag.eSheet3D);
+                Module1.AddSheetInfo(&file_info, Module1.GetSheetInfoHandle(&sheet));
+                Module1.LiNwcSheetInfoDestroy(Module1.GetSheetInfoHandle(&sheet));
+            }
+            m_main_view = main_view;
+            if (m_main_view != null)
+            {
+                fixed (char* id = m_main_view.Id.ToString())
+                {
+                    Module1.SetCurrentSheetId(&file_info, id);
+                }
+            }
+            return LtNwcLoadStatus__tag.eLoadOk;
+        }
+
+        /// <summary>
+        /// Closes the document and unhooks what DoInitForViewInfo hooked.
+        /// </summary>
+        public void CleanUpWorking()
+        {
+            if (m_application != null)
+            {
+                m_application.ProgressChanged -= OpenProgressChanged;
+                m_application.UnregisterFailuresProcessor(m_failure_processor);
+            }
+            if (m_document != null)
+            {
+                m_document.Close(false);
+                m_document = null;
+            }
+            m_main_view = null;
+        }
+
+        public override void SetConvertedView(StateDictionary state_dict, ref string created_view_name)
+        {
+            m_converted_view = Create3DView(ref created_view_name);
+            m_viewName = created_view_name;
+        }
 
         public static void UninitializeProduct()
         {
@@ -99,7 +202,7 @@ namespace NavisWorks16
                     m_last_progress_remaining = progress;
 
                     // see progress only changed we update progress
-                    int v = Module1.LiNwcProgressUpdate(*(long*)nd, 1.0 - progress);
+                    int v = Module1.LiNwcProgressUpdate((LcNwcProgress__Handle*)*(long*)nd, 1.0 - progress);
                     // A zero return from the native update means the user cancelled.
                     if (v == 0 && e.Cancellable)
                     {
