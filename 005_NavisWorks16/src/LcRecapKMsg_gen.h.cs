@@ -62,11 +62,12 @@ internal partial class Module1
 
 	/// <summary>
 	/// Together with __onexitbegin_app_domain and __exit_list_size_app_domain this describes a run
-	/// of parameterless native function pointers. Each slot is a delegate*&lt;void&gt;, so a call
-	/// through it passes nothing and expects nothing back.
+	/// of parameterless native function pointers. Each slot holds a delegate*&lt;void&gt;, so a call
+	/// through it passes nothing and expects nothing back. The field is typed void** because Mono
+	/// cannot load a type with a pointer to a function pointer.
 	/// </summary>
 	[FixedAddressValueType]
-	internal unsafe static delegate*<void>* __onexitend_app_domain;
+	internal unsafe static void** __onexitend_app_domain;
 
 	/// <summary>
 	/// A value stored here after EncodePointer is not a usable address. It has to go through
@@ -92,11 +93,11 @@ internal partial class Module1
 
 	/// <summary>
 	/// Start of the same function-pointer run that __onexitend_app_domain ends. Because both are
-	/// delegate*&lt;void&gt;*, subtracting them in C# gives a count of slots, not bytes: a 64-byte
+	/// pointers to 8-byte slots, subtracting them in C# gives a count of slots, not bytes: a 64-byte
 	/// span in a 64-bit process is 8 slots.
 	/// </summary>
 	[FixedAddressValueType]
-	internal unsafe static delegate*<void>* __onexitbegin_app_domain;
+	internal unsafe static void** __onexitbegin_app_domain;
 
 	/// <summary>
 	/// Reverses EncodePointer only within the same process. Decoding a value that was never encoded
