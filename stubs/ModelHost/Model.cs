@@ -19,7 +19,7 @@ static class Model
 {
     internal static Document Read(string path, string text)
     {
-        var doc = new Document { PathName = path, Title = Path.GetFileNameWithoutExtension(path) };
+        var doc = new Document { Title = Path.GetFileNameWithoutExtension(path) };
         int active = 0;
         string[] lines = text.Split('\n');
         for (int n = 0; n < lines.Length; n++)

@@ -56,7 +56,7 @@ namespace Autodesk.Revit.ApplicationServices
             byte[] bytes = System.IO.File.ReadAllBytes(path);
             for (int i = 1; i <= bytes.Length; i++)
             {
-                var e = new ProgressChangedEventArgs(i, bytes.Length);
+                var e = new ProgressChangedEventArgs();
                 ProgressChanged?.Invoke(this, e);
                 if (e.Cancelled)
                 {
@@ -66,7 +66,7 @@ namespace Autodesk.Revit.ApplicationServices
             var doc = Model.Read(path, System.Text.Encoding.UTF8.GetString(bytes));
             if (doc.Failures.Count > 0)
             {
-                var accessor = new FailuresAccessor(doc, doc.Failures);
+                var accessor = new FailuresAccessor(doc.Failures);
                 foreach (IFailuresProcessor processor in m_processors.ToList())
                 {
                     processor.ProcessFailures(accessor);
@@ -82,14 +82,6 @@ namespace Autodesk.Revit.DB.Events
 {
     public class ProgressChangedEventArgs : EventArgs
     {
-        public ProgressChangedEventArgs(long position, long upperRange)
-        {
-            Position = position;
-            UpperRange = upperRange;
-        }
-
-        public long Position { get; }
-        public long UpperRange { get; }
         public bool Cancellable => true;
         internal bool Cancelled { get; private set; }
 
@@ -133,7 +125,6 @@ namespace Autodesk.Revit.DB
         internal int NextId = 1;
 
         public string Title { get; internal set; }
-        public string PathName { get; internal set; }
         public bool IsOpen { get; internal set; }
         public View ActiveView { get; internal set; }
         public Settings Settings { get; } = new Settings();
@@ -235,7 +226,6 @@ namespace Autodesk.Revit.DB
             if (hide) m_hidden_categories.Add(categoryId.IntegerValue);
             else m_hidden_categories.Remove(categoryId.IntegerValue);
         }
-        public bool GetCategoryHidden(ElementId categoryId) => m_hidden_categories.Contains(categoryId.IntegerValue);
     }
 
     public class View3D : View
@@ -244,18 +234,16 @@ namespace Autodesk.Revit.DB
             document.Add(new View3D { ViewType = ViewType.ThreeD, DisplayStyle = DisplayStyle.Shading });
     }
 
-    public class ElementSet : IEnumerable
+    public class ElementSet
     {
         readonly List<Element> m_elements = new List<Element>();
 
-        public int Size => m_elements.Count;
         public bool Insert(Element element)
         {
             if (m_elements.Contains(element)) return false;
             m_elements.Add(element);
             return true;
         }
-        public IEnumerator GetEnumerator() => m_elements.GetEnumerator();
     }
 
     public abstract class ElementFilter : IDisposable
@@ -355,16 +343,13 @@ namespace Autodesk.Revit.DB
     /// </summary>
     public class FailuresAccessor
     {
-        readonly Document m_document;
         readonly List<FailureMessageAccessor> m_messages;
 
-        internal FailuresAccessor(Document document, List<FailureMessageAccessor> messages)
+        internal FailuresAccessor(List<FailureMessageAccessor> messages)
         {
-            m_document = document;
             m_messages = messages;
         }
 
-        public Document GetDocument() => m_document;
         public IList<FailureMessageAccessor> GetFailureMessages() => m_messages.ToList();
         public FailureSeverity GetSeverity() =>
             m_messages.Count == 0 ? FailureSeverity.None : m_messages.Max(m => m.Severity);
