@@ -71,16 +71,17 @@ namespace NavisWorks16
             {
                 // Is2DView looks at m_main_view.
                 m_main_view = iterator.Current as View;
+                LcNwcSheetInfo_Handle* handle = Module1.LiNwcSheetInfoCreate();
                 LcNwcSheetInfo sheet;
-                *(long*)&sheet = (long)Module1.LiNwcSheetInfoCreate();
+                *(long*)&sheet = (long)handle;
                 fixed (char* id = m_main_view.Id.ToString(), name = m_main_view.Name)
                 {
                     Module1.SetSheetId(&sheet, id);
                     Module1.SetSheetUserName(&sheet, name);
                 }
                 Module1.SetSheetType(&sheet, Is2DView() ? LtNwcSheetType__tag.eSheet2D : LtNwcSheetType__tag.eSheet3D);
-                Module1.AddSheetInfo(&file_info, Module1.GetSheetInfoHandle(&sheet));
-                Module1.LiNwcSheetInfoDestroy(Module1.GetSheetInfoHandle(&sheet));
+                Module1.AddSheetInfo(&file_info, handle);
+                Module1.LiNwcSheetInfoDestroy(handle);
             }
             m_main_view = main_view;
             if (m_main_view != null)
