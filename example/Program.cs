@@ -1,8 +1,9 @@
 // The viewer host's part, and no more: starts the viewer stand-in as its command line says, hands
 // MainWindowBridge a main window, then drives each job of the bridge once and prints what came back.
 //
-// Given a model file, it then opens it through the plug-in's LoadFileInfo, as the viewer host's
-// file-reader framework does, and prints the views it lists, then unloads the plug-in.
+// Given a model file, it then opens it through the plug-in's LoadFileInfo and LoadFile, as the
+// viewer host's file-reader framework does, prints the views it lists and the scene it exports,
+// then unloads the plug-in.
 //
 //   Example [--no-frame] [--hidden] [--automated] [--doc] [--units UNITS] [--modified] [MODEL]
 using System;
@@ -119,10 +120,26 @@ unsafe class Program
         char* current = NwcHost.nwc_host_file_info_current_sheet_id(info);
         Console.WriteLine("   current sheet: " + (current == null ? "none" : new string(current)));
         Console.WriteLine($"10. progress: {NwcHost.nwc_host_progress_updates(progress)} update(s), last {NwcHost.nwc_host_progress_fraction(progress):0.00}");
+
+        LcNwcScene__Handle* scene = NwcHost.nwc_host_scene_create();
+        LcNwcProgress__Handle* load_progress = NwcHost.nwc_host_progress_create(0);
+        LtNwcLoadStatus__tag load_status;
+        fixed (char* pathname = path)
+        {
+            load_status = Module1.LoadFile(null, pathname, scene, load_progress, null, null, LcRvtFileType.Project);
+        }
+        Console.WriteLine($"13. LoadFile({path}): {load_status}");
+        foreach (string line in new string(NwcHost.nwc_host_scene_text(scene)).Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries))
+        {
+            Console.WriteLine("    " + line);
+        }
+        NwcHost.nwc_host_scene_destroy(scene);
+        NwcHost.nwc_host_progress_destroy(load_progress);
+
         Module1.uninitialise_revit();
         Console.WriteLine($"12. uninitialise_revit: model host products running {Autodesk.Revit.Product.Running}");
         NwcHost.nwc_host_progress_destroy(progress);
         NwcHost.nwc_host_file_info_destroy(info);
-        return status == LtNwcLoadStatus__tag.eLoadOk ? 0 : 1;
+        return status == LtNwcLoadStatus__tag.eLoadOk && load_status == LtNwcLoadStatus__tag.eLoadOk ? 0 : 1;
     }
 }

@@ -536,6 +536,19 @@ internal partial class Module1 {
         return status;
     }
 
+    internal static unsafe LtNwcLoadStatus__tag LoadFile(LcNwcLoader__Handle* loader, char* pathname,
+        LcNwcScene__Handle* scene_handle, LcNwcProgress__Handle* progress_handle, void* user_data,
+        LcIRevitParameters* @params, LcRvtFileType file_type) {
+        // As in LoadFileInfo: the scene is processed only when the open succeeded, and cleanup and
+        // Dispose run on both paths.
+        LcRevitLoad revitLoad = new LcRevitLoad(file_type);
+        LtNwcLoadStatus__tag status = revitLoad.DoInitForViewInfo(pathname, progress_handle);
+        if (status == 0) status = revitLoad.ProcessScene(scene_handle);
+        revitLoad.CleanUpWorking();
+        if (revitLoad != null) revitLoad.Dispose();
+        return status;
+    }
+
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ReturnTrueForParameters(RevitLoadParameters* self) {
         return true;

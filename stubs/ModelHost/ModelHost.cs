@@ -2,6 +2,7 @@
 // over a model that it reads from a plain text file of its own format (see Model.cs). It is no
 // modelling engine: views, view family types, categories, levels and elements are records, and
 // the warnings and errors of a model are handed to the registered failures processor on open.
+// Elements may carry meshes, a material and lights, which CustomExporter reports to a context.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -48,8 +49,9 @@ namespace Autodesk.Revit.ApplicationServices
         /// <summary>
         /// Reads the model, raising ProgressChanged once for each byte read, then hands its
         /// warnings and errors to the registered failures processors. Throws
-        /// OperationCanceledException when a handler cancelled, and FileNotFoundException or
-        /// InvalidDataException for a file that cannot be opened.
+        /// OperationCanceledException when a handler cancelled, FileNotFoundException or
+        /// InvalidDataException for a file that cannot be opened, and InvalidOperationException
+        /// when an error is left that no processor resolved.
         /// </summary>
         public Document OpenDocumentFile(string path)
         {
@@ -70,6 +72,10 @@ namespace Autodesk.Revit.ApplicationServices
                 foreach (IFailuresProcessor processor in m_processors.ToList())
                 {
                     processor.ProcessFailures(accessor);
+                }
+                if (doc.Failures.Any(f => f.Severity == FailureSeverity.Error && !f.Resolved))
+                {
+                    throw new Exceptions.InvalidOperationException("opening " + path + " left errors that no failures processor resolved");
                 }
             }
             doc.IsOpen = true;
@@ -141,6 +147,18 @@ namespace Autodesk.Revit.DB
             return element;
         }
 
+        internal bool InTransaction { get; set; }
+
+        public Element GetElement(ElementId id) => Elements.FirstOrDefault(e => e.Id.Equals(id));
+
+        internal void CheckTransaction()
+        {
+            if (!InTransaction)
+            {
+                throw new Exceptions.InvalidOperationException("the model can only change inside an open transaction");
+            }
+        }
+
         public bool Close(bool saveModified)
         {
             IsOpen = false;
@@ -164,22 +182,35 @@ namespace Autodesk.Revit.DB
     {
         public ElementId Id { get; internal set; }
         public string Name { get; internal set; }
+        /// <summary>New 3D views hide this category.</summary>
+        internal bool HiddenIn3D { get; set; }
+    }
+
+    public class Definition
+    {
+        public string Name { get; internal set; }
     }
 
     public class Parameter
     {
         readonly string m_value;
 
-        internal Parameter(string value) { m_value = value; }
+        internal Parameter(string name, string value)
+        {
+            Definition = new Definition { Name = name };
+            m_value = value;
+        }
 
+        public Definition Definition { get; }
         public string AsString() => m_value;
         public int AsInteger() => int.Parse(m_value);
     }
 
-    public class ParameterMap
+    public class ParameterMap : IEnumerable
     {
         internal readonly Dictionary<string, Parameter> Map = new Dictionary<string, Parameter>();
 
+        public IEnumerator GetEnumerator() => Map.Values.GetEnumerator();
         public bool Contains(string name) => Map.ContainsKey(name);
         public Parameter this[string name] => Map[name];
     }
@@ -193,6 +224,9 @@ namespace Autodesk.Revit.DB
         public ElementId LevelId { get; internal set; }
         public ParameterMap ParametersMap { get; } = new ParameterMap();
         internal virtual bool IsElementType => false;
+        internal readonly List<PolymeshTopology> Meshes = new List<PolymeshTopology>();
+        internal MaterialNode Material = new MaterialNode(new Color(128, 128, 128), 0);
+        internal readonly List<LightNode> Lights = new List<LightNode>();
     }
 
     public class ElementType : Element
@@ -209,13 +243,16 @@ namespace Autodesk.Revit.DB
         public ViewFamily ViewFamily { get; internal set; }
         public ElementId DefaultTemplateId { get; set; }
 
-        public ElementType Duplicate(string name) =>
-            Document.Add(new ViewFamilyType { Name = name, ViewFamily = ViewFamily, DefaultTemplateId = DefaultTemplateId });
+        public ElementType Duplicate(string name)
+        {
+            Document.CheckTransaction();
+            return Document.Add(new ViewFamilyType { Name = name, ViewFamily = ViewFamily, DefaultTemplateId = DefaultTemplateId });
+        }
     }
 
     public class View : Element
     {
-        readonly HashSet<int> m_hidden_categories = new HashSet<int>();
+        internal readonly HashSet<int> HiddenCategories = new HashSet<int>();
 
         public ViewType ViewType { get; internal set; }
         public DisplayStyle DisplayStyle { get; set; }
@@ -223,15 +260,41 @@ namespace Autodesk.Revit.DB
         public bool CanCategoryBeHidden(ElementId categoryId) => categoryId.IntegerValue < 0;
         public void SetCategoryHidden(ElementId categoryId, bool hide)
         {
-            if (hide) m_hidden_categories.Add(categoryId.IntegerValue);
-            else m_hidden_categories.Remove(categoryId.IntegerValue);
+            if (hide) HiddenCategories.Add(categoryId.IntegerValue);
+            else HiddenCategories.Remove(categoryId.IntegerValue);
         }
     }
 
     public class View3D : View
     {
-        public static View3D CreateIsometric(Document document, ElementId viewFamilyTypeId) =>
-            document.Add(new View3D { ViewType = ViewType.ThreeD, DisplayStyle = DisplayStyle.Shading });
+        /// <summary>
+        /// A new 3D view hides the categories that the model flags so.
+        /// </summary>
+        public static View3D CreateIsometric(Document document, ElementId viewFamilyTypeId)
+        {
+            document.CheckTransaction();
+            View3D view = document.Add(new View3D { ViewType = ViewType.ThreeD, DisplayStyle = DisplayStyle.Shading });
+            foreach (Category category in document.Settings.Categories.List.Where(c => c.HiddenIn3D))
+            {
+                view.SetCategoryHidden(category.Id, true);
+            }
+            return view;
+        }
+    }
+
+    /// <summary>
+    /// A change to the model: ViewFamilyType.Duplicate and View3D.CreateIsometric refuse to work
+    /// unless one is open.
+    /// </summary>
+    public class Transaction : IDisposable
+    {
+        readonly Document m_document;
+
+        public Transaction(Document document, string name) { m_document = document; }
+
+        public void Start() { m_document.InTransaction = true; }
+        public void Commit() { m_document.InTransaction = false; }
+        public void Dispose() { m_document.InTransaction = false; }
     }
 
     public class ElementSet
@@ -244,6 +307,9 @@ namespace Autodesk.Revit.DB
             m_elements.Add(element);
             return true;
         }
+
+        public bool Contains(Element element) => m_elements.Contains(element);
+        public int Size => m_elements.Count;
     }
 
     public abstract class ElementFilter : IDisposable
@@ -277,13 +343,16 @@ namespace Autodesk.Revit.DB
         public FilteredElementCollector(Document document) { m_elements = document.Elements.ToList(); }
 
         /// <summary>
-        /// The elements visible in the view: every element that is not a view; the model says
-        /// nothing of what each view hides.
+        /// The elements visible in the view: every element that is not a view, but for those of the
+        /// categories that the view hides.
         /// </summary>
         public FilteredElementCollector(Document document, ElementId viewId)
         {
-            m_elements = document.Elements.Where(e => !(e is View)).ToList();
+            var view = (View)document.GetElement(viewId);
+            m_elements = document.Elements.Where(e => !(e is View) && !(e.Category != null && view.HiddenCategories.Contains(e.Category.Id.IntegerValue))).ToList();
         }
+
+        internal IEnumerable<Element> Elements => m_elements;
 
         public FilteredElementCollector WherePasses(ElementFilter filter)
         {
@@ -307,13 +376,132 @@ namespace Autodesk.Revit.DB
         public bool MoveNext() => ++m_index < m_elements.Count;
     }
 
-    public interface IExportContext { }
+    public enum RenderNodeAction { Proceed, Skip }
 
+    public class Color
+    {
+        public Color(byte red, byte green, byte blue)
+        {
+            Red = red;
+            Green = green;
+            Blue = blue;
+        }
+
+        public byte Red { get; }
+        public byte Green { get; }
+        public byte Blue { get; }
+    }
+
+    public class XYZ
+    {
+        public XYZ(double x, double y, double z)
+        {
+            X = x;
+            Y = y;
+            Z = z;
+        }
+
+        public double X { get; }
+        public double Y { get; }
+        public double Z { get; }
+    }
+
+    /// <summary>A triangle of a mesh: three indices into its points.</summary>
+    public class PolymeshFacet
+    {
+        internal PolymeshFacet(int v1, int v2, int v3)
+        {
+            V1 = v1;
+            V2 = v2;
+            V3 = v3;
+        }
+
+        public int V1 { get; }
+        public int V2 { get; }
+        public int V3 { get; }
+    }
+
+    public class PolymeshTopology
+    {
+        readonly IList<XYZ> m_points;
+        readonly IList<PolymeshFacet> m_facets;
+
+        internal PolymeshTopology(IList<XYZ> points, IList<PolymeshFacet> facets)
+        {
+            m_points = points;
+            m_facets = facets;
+        }
+
+        public IList<XYZ> GetPoints() => m_points;
+        public IList<PolymeshFacet> GetFacets() => m_facets;
+    }
+
+    public class MaterialNode
+    {
+        internal MaterialNode(Color color, double transparency)
+        {
+            Color = color;
+            Transparency = transparency;
+        }
+
+        public Color Color { get; }
+        /// <summary>0 for opaque, 1 for clear.</summary>
+        public double Transparency { get; }
+    }
+
+    public class LightNode
+    {
+        internal LightNode(XYZ position, Color color)
+        {
+            Position = position;
+            Color = color;
+        }
+
+        public XYZ Position { get; }
+        public Color Color { get; }
+    }
+
+    public interface IExportContext
+    {
+        bool Start();
+        void Finish();
+        bool IsCanceled();
+        RenderNodeAction OnElementBegin(ElementId elementId);
+        void OnElementEnd(ElementId elementId);
+        void OnMaterial(MaterialNode node);
+        void OnPolymesh(PolymeshTopology node);
+        void OnLight(LightNode node);
+    }
+
+    /// <summary>
+    /// Walks a view's elements that have a mesh or a light and reports each to the context.
+    /// </summary>
     public class CustomExporter : IDisposable
     {
-        public CustomExporter(Document document, IExportContext context) { }
+        readonly Document m_document;
+        readonly IExportContext m_context;
 
-        public void Export(View3D view) { }
+        public CustomExporter(Document document, IExportContext context)
+        {
+            m_document = document;
+            m_context = context;
+        }
+
+        public void Export(View3D view)
+        {
+            if (!m_context.Start()) return;
+            foreach (Element element in new FilteredElementCollector(m_document, view.Id).Elements.Where(e => e.Meshes.Count > 0 || e.Lights.Count > 0))
+            {
+                if (m_context.IsCanceled()) break;
+                if (m_context.OnElementBegin(element.Id) == RenderNodeAction.Skip) continue;
+                m_context.OnMaterial(element.Material);
+                element.Meshes.ForEach(m_context.OnPolymesh);
+                element.Lights.ForEach(m_context.OnLight);
+                m_context.OnElementEnd(element.Id);
+            }
+            m_context.Finish();
+        }
+
         public void Dispose() { }
     }
 

@@ -1,5 +1,5 @@
-// The viewer host's side of the C stand-in (nwcstub.c): it makes the file info and the progress
-// that it hands to the plug-in's LoadFileInfo, and reads them back.
+// The viewer host's side of the C stand-in (nwcstub.c): it makes the file info, the progress and
+// the scene that it hands to the plug-in's LoadFileInfo and LoadFile, and reads them back.
 using System.Runtime.InteropServices;
 
 public static unsafe class NwcHost
@@ -18,4 +18,8 @@ public static unsafe class NwcHost
     [DllImport(Lib)] public static extern double nwc_host_progress_fraction(LcNwcProgress__Handle* progress);
     [DllImport(Lib)] public static extern int nwc_host_progress_updates(LcNwcProgress__Handle* progress);
     [DllImport(Lib)] public static extern void nwc_host_progress_destroy(LcNwcProgress__Handle* progress);
+    [DllImport(Lib)] public static extern LcNwcScene__Handle* nwc_host_scene_create();
+    /// <summary>The scene as text, a line an item; valid until the next call or the scene's end.</summary>
+    [DllImport(Lib)] public static extern char* nwc_host_scene_text(LcNwcScene__Handle* scene);
+    [DllImport(Lib)] public static extern void nwc_host_scene_destroy(LcNwcScene__Handle* scene);
 }

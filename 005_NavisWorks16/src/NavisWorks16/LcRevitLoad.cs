@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using System.Runtime.InteropServices;
 using Autodesk.Revit.DB;
 using Autodesk.Revit.ApplicationServices;
 using Autodesk.Revit.DB.Events;
@@ -95,10 +97,57 @@ namespace NavisWorks16
         }
 
         /// <summary>
-        /// Closes the document and unhooks what DoInitForViewInfo hooked.
+        /// Exports the converted 3D view into the host's scene. The view is made inside a
+        /// transaction; a model with no 3D view family type gets none and fails.
         /// </summary>
-        public void CleanUpWorking()
+        public unsafe LtNwcLoadStatus__tag ProcessScene(LcNwcScene__Handle* scene_handle)
         {
+            m_scene = (LcNwcScene*)Marshal.AllocHGlobal(sizeof(LcNwcScene));
+            *(long*)m_scene = (long)scene_handle;
+            m_state_dict = new StateDictionary();
+            m_levels = new Dictionary<string, Level>();
+            FilteredElementIterator iterator = new FilteredElementCollector(m_document).WherePasses(new ElementClassFilter(typeof(Level))).GetElementIterator();
+            while (iterator.MoveNext())
+            {
+                m_levels[m_document.Title + iterator.Current.Name] = (Level)iterator.Current;
+            }
+
+            string view_name = null;
+            using (Transaction transaction = new Transaction(m_document, "Create 3D view"))
+            {
+                transaction.Start();
+                SetConvertedView(m_state_dict, ref view_name);
+                transaction.Commit();
+            }
+            if (m_converted_view == null)
+            {
+                return LtNwcLoadStatus__tag.eLoadFailed;
+            }
+            Export3DView(m_converted_view, m_state_dict);
+            return m_progress.GetKeepGoing() ? LtNwcLoadStatus__tag.eLoadOk : LtNwcLoadStatus__tag.eLoadCancelled;
+        }
+
+        /// <summary>
+        /// Closes the document, unhooks what DoInitForViewInfo hooked, and releases the groups that
+        /// ExportContext kept and the scene wrapper.
+        /// </summary>
+        public unsafe void CleanUpWorking()
+        {
+            if (m_state_dict != null)
+            {
+                foreach (object handle in m_state_dict.Values)
+                {
+                    Node group;
+                    Module1.AssignNodeHandleRaw(&group, (LcNwcNode__Handle*)(long)handle, 0);
+                    Module1.DestroyNode(&group);
+                }
+                m_state_dict = null;
+            }
+            if (m_scene != null)
+            {
+                Marshal.FreeHGlobal((System.IntPtr)m_scene);
+                m_scene = null;
+            }
             if (m_application != null)
             {
                 m_application.ProgressChanged -= OpenProgressChanged;

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Runtime.InteropServices;
-using Autodesk.Revit.DB;
 
 namespace NavisWorks16
 {
@@ -50,49 +49,6 @@ namespace NavisWorks16
         public RevitLoadProgress(LcNwcProgress__Handle* handle)
         {
             m_progress = Module1.InitProgress((LcNwcProgress*)Marshal.AllocHGlobal(sizeof(LcNwcProgress)), handle);
-        }
-    }
-
-    public unsafe class LightExportContext : IExportContext
-    {
-        private IList<Element> m_light_fixture = new List<Element>();
-
-        public LightExportContext(Document document, LcNwcScene* scene, ElementSet element_set,
-                                  std.ag* groups, StateDictionary state_dict, RevitProgress progress)
-        {
-        }
-
-        public IList<Element> GetLightFixture()
-        {
-            return m_light_fixture;
-        }
-
-        public void ClearLightFixture()
-        {
-            m_light_fixture.Clear();
-        }
-    }
-
-    public unsafe class ExportContext : IExportContext
-    {
-        private IList<Element> m_light_fixture;
-
-        public ExportContext(Document document, LcNwcScene* scene, ElementSet element_set,
-                             std.ag* groups, StateDictionary state_dict, RevitProgress progress)
-        {
-        }
-
-        public void SetLightFixture(IList<Element> light_fixture)
-        {
-            m_light_fixture = light_fixture;
-        }
-    }
-
-    public abstract partial class LcIRevitBase
-    {
-        protected unsafe void ExtractData(Document document, Instance link_instance, std.ag* groups,
-                                          StateDictionary state_dict, int level)
-        {
         }
     }
 }
