@@ -48,7 +48,7 @@ internal partial class Module1 {
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
-    internal static unsafe extern int TryEnterCriticalSection(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2);
+    internal static unsafe extern int InitializeCriticalSectionEx(_RTL_CRITICAL_SECTION* p0, uint p1, uint p2);
 
     [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.Unmanaged)]
     [SuppressUnmanagedCodeSecurity]
@@ -989,7 +989,7 @@ internal partial class Module1 {
     /// DeleteCriticalSectionHandle.
     /// </summary>
     internal static unsafe int InitCriticalSection(CComCriticalSection* h) {
-        if (TryEnterCriticalSection((_RTL_CRITICAL_SECTION*)h, 0, 0) == 0) {
+        if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)h, 0, 0) == 0) {
             uint lastError = GetLastError();
             uint num = lastError;
             if ((int)lastError > 0) {

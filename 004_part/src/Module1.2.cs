@@ -222,14 +222,15 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Replaces the node's reference with a new reference to other's handle. The old reference is
-    /// released before the new one is taken, so the wrapper always holds exactly one reference.
+    /// Replaces the node's reference with a new reference to other's handle. The new reference is
+    /// taken before the old one is released, so assigning a node to itself reads no freed handle
+    /// and the wrapper always holds exactly one reference.
     /// </summary>
     internal static unsafe LcNwcNode* NodeAssign(LcNwcNode* node, LcNwcNode* other)
     {
+        LcNwcNode__Handle* handle = LiNwcNodeCreateRef(*(LcNwcNode__Handle**)other);
         LiNwcNodeDestroy(*(LcNwcNode__Handle**)node);
-        LcNwcNode__Handle* handle = *(LcNwcNode__Handle**)other;
-        *(void**)node = LiNwcNodeCreateRef(handle);
+        *(void**)node = handle;
         return node;
     }
 
@@ -920,14 +921,14 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// Same pattern as NodeAssign: release the current option set reference, then take a new
-    /// reference on other's handle.
+    /// Same pattern as NodeAssign: take a new reference on other's handle, then release the current
+    /// option set reference.
     /// </summary>
     internal static unsafe LcNwcOptionSet* OptionSetAssign(LcNwcOptionSet* options, LcNwcOptionSet* other)
     {
+        LcNwcOptionSet__Handle* handle = LiNwcOptionSetCreateRef(*(LcNwcOptionSet__Handle**)other);
         LiNwcOptionSetDestroy(*(LcNwcOptionSet__Handle**)options);
-        LcNwcOptionSet__Handle* handle = *(LcNwcOptionSet__Handle**)other;
-        *(void**)options = LiNwcOptionSetCreateRef(handle);
+        *(void**)options = handle;
         return options;
     }
 
@@ -1015,9 +1016,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe LcNwcMaterial* MaterialAssign(LcNwcMaterial* material, LcNwcMaterial* other)
     {
+        LcNwcAttribute__Handle* handle = LiNwcAttributeCreateRef(*(LcNwcAttribute__Handle**)other);
         LiNwcAttributeDestroy(*(LcNwcAttribute__Handle**)material);
-        LcNwcAttribute__Handle* handle = *(LcNwcAttribute__Handle**)other;
-        *(void**)material = LiNwcAttributeCreateRef(handle);
+        *(void**)material = handle;
         return material;
     }
 

@@ -1338,14 +1338,16 @@ unsafe partial class Module1
     }
 
     /// <summary>
-    /// Copy-assignment creates a new native reference from the other light's handle. Each wrapper
-    /// therefore owns its own reference, and releasing one leaves the other valid.
+    /// Copy-assignment creates a new native reference from the other light's handle, then releases
+    /// the one self held. Each wrapper therefore owns its own reference, and releasing one leaves
+    /// the other valid.
     /// </summary>
     [System.Runtime.CompilerServices.SpecialName]
     internal static LcNwcCommonLight* enm(LcNwcCommonLight* self, LcNwcCommonLight* other)
     {
-        var handle = (LcNwcCommonLight__Handle*)(*(long*)other);
-        *(long*)self = (long)LiNwcCommonLightCreateRef(handle);
+        var handle = LiNwcCommonLightCreateRef((LcNwcCommonLight__Handle*)(*(long*)other));
+        LiNwcCommonLightDestroy((LcNwcCommonLight__Handle*)(*(long*)self));
+        *(long*)self = (long)handle;
         return self;
     }
 

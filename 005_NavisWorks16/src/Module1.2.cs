@@ -47,13 +47,15 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// Drops the reference already held, then takes a new reference to handle. self must already hold
-  /// a handle that LiNwcNodeDestroy accepts. For raw storage, use InitNodeHandle instead.
+  /// Takes a new reference to handle, then drops the reference already held, so handle may be the
+  /// one self holds. self must already hold a handle that LiNwcNodeDestroy accepts. For raw
+  /// storage, use InitNodeHandle instead.
   /// </summary>
   internal static unsafe Node* AssignNodeHandle(Node* self, LcNwcNode__Handle* handle)
   {
+    LcNwcNode__Handle* fresh = LiNwcNodeCreateRef(handle);
     LiNwcNodeDestroy((LcNwcNode__Handle*)*(long*) self);
-    *(long*) self = (long) LiNwcNodeCreateRef(handle);
+    *(long*) self = (long) fresh;
     return self;
   }
 
@@ -68,14 +70,14 @@ internal partial class Module1
   }
 
   /// <summary>
-  /// The old reference is released before other's handle is read and re-referenced. Both objects
-  /// then hold their own reference to the same native node.
+  /// Other's handle is re-referenced before the old reference is released, so other may be self.
+  /// Both objects then hold their own reference to the same native node.
   /// </summary>
   internal static unsafe Node* CopyNodeReference(Node* self, Node* other)
   {
+    LcNwcNode__Handle* handle = LiNwcNodeCreateRef((LcNwcNode__Handle*) *(long*) other);
     LiNwcNodeDestroy((LcNwcNode__Handle*)*(long*) self);
-    LcNwcNode__Handle* handle = (LcNwcNode__Handle*) *(long*) other;
-    *(long*) self = (long) LiNwcNodeCreateRef(handle);
+    *(long*) self = (long) handle;
     return self;
   }
 

@@ -572,25 +572,25 @@ internal partial class Module1
     }
 
     /// <summary>
-    /// First releases the handle held by a, then stores a handle made by LiNwcAttributeCreateRef
-    /// from A_0's handle. A_0 keeps its own handle, and a is returned.
+    /// Makes a handle by LiNwcAttributeCreateRef from A_0's handle, then releases the handle held
+    /// by a and stores the new one, so a may be A_0. A_0 keeps its own handle, and a is returned.
     /// </summary>
     internal static unsafe LcNwcPropertyAttribute* AssignPropertyAttribute(LcNwcPropertyAttribute* a, LcNwcPropertyAttribute* A_0)
     {
+        LcNwcAttribute__Handle* other = LiNwcAttributeCreateRef(*(LcNwcAttribute__Handle**)A_0);
         LiNwcAttributeDestroy(*(LcNwcAttribute__Handle**)a);
-        LcNwcAttribute__Handle* other = *(LcNwcAttribute__Handle**)A_0;
-        *(LcNwcAttribute__Handle**)a = LiNwcAttributeCreateRef(other);
+        *(LcNwcAttribute__Handle**)a = other;
         return a;
     }
 
     /// <summary>
-    /// Follows the same release-then-reference order as AssignPropertyAttribute.
+    /// Follows the same reference-then-release order as AssignPropertyAttribute.
     /// </summary>
     internal static unsafe LcNwcAutodeskMaterial* AssignMaterialAttribute(LcNwcAutodeskMaterial* a, LcNwcAutodeskMaterial* A_0)
     {
+        LcNwcAttribute__Handle* other = LiNwcAttributeCreateRef(*(LcNwcAttribute__Handle**)A_0);
         LiNwcAttributeDestroy(*(LcNwcAttribute__Handle**)a);
-        LcNwcAttribute__Handle* other = *(LcNwcAttribute__Handle**)A_0;
-        *(LcNwcAttribute__Handle**)a = LiNwcAttributeCreateRef(other);
+        *(LcNwcAttribute__Handle**)a = other;
         return a;
     }
 

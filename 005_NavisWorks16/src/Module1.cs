@@ -601,12 +601,12 @@ internal partial class Module1 {
     }
 
     internal static unsafe LcNwcOptionSet* AssignOptionSet(LcNwcOptionSet* self, LcNwcOptionSet* other) {
-        // The reference this wrapper already held is released before it takes a fresh reference
-        // from the other set's handle. The old set is never leaked, and the wrapper ends up
-        // holding exactly one reference.
+        // A fresh reference is taken from the other set's handle before the reference this
+        // wrapper already held is released, so assigning a set to itself never reads a freed
+        // handle. The old set is never leaked, and the wrapper ends up holding exactly one reference.
+        LcNwcOptionSet__Handle* handle = LiNwcOptionSetCreateRef((LcNwcOptionSet__Handle*)*(long*)other);
         LiNwcOptionSetDestroy((LcNwcOptionSet__Handle*)*(long*)self);
-        LcNwcOptionSet__Handle* handle = (LcNwcOptionSet__Handle*)*(long*)other;
-        *(long*)self = (long)LiNwcOptionSetCreateRef(handle);
+        *(long*)self = (long)handle;
         return self;
     }
 

@@ -216,7 +216,6 @@ namespace NavisWorks16
             if (disposing)
             {
                 ReleaseManaged();
-                return;
             }
 
             ReleaseUnmanaged();
