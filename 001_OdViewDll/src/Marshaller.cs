@@ -14,9 +14,8 @@ class Marshaller
     private static string MakeElement(string tag, string arg)
     {
         // For example, MakeElement("a", "x") gives "<a>x</a>".
-        string end = ">";
-            return "<" + tag + end + arg + "</" + tag + end;
-        }
+        return "<" + tag + ">" + arg + "</" + tag + ">";
+    }
 
     /// <summary>
     /// Returns an empty string when exception_type is null or empty, even if the other fields are

@@ -270,7 +270,7 @@ namespace Autodesk.Navisworks.OdViewDll
         /// </summary>
         public static unsafe LcOmViewer *EditViewer()
         {
-            Doc *doc = (Doc *)MainModuleMethods.s_active_doc;
+            Doc *doc = MainModuleMethods.s_active_doc;
             if (doc == null)
             {
                 return null;
@@ -286,7 +286,7 @@ namespace Autodesk.Navisworks.OdViewDll
         {
             // The active document is passed without a null check; the native CanCloseDoc receives
             // null when no document is open.
-            unsafe { return MainModuleMethods.CanCloseDoc((Doc *)MainModuleMethods.s_active_doc); }
+            unsafe { return MainModuleMethods.CanCloseDoc(MainModuleMethods.s_active_doc); }
         }
         /// <summary>
         /// Values must match the native command identifiers. Several names deliberately share a
@@ -552,7 +552,7 @@ namespace Autodesk.Navisworks.OdViewDll
          unsafe
          {
           {
-           Doc *doc=(Doc *)MainModuleMethods.s_active_doc;
+           Doc *doc=MainModuleMethods.s_active_doc;
            if (doc==null)
            {
             into=Units.DecimalMeters;
@@ -606,19 +606,9 @@ namespace Autodesk.Navisworks.OdViewDll
         {
          unsafe
          {
-          bool value;
           // Copies the native flag current at the time of the call, so the result goes stale as
           // soon as that flag changes.
-          if (MainModuleMethods.s_in_app_enable_window)
-          {
-           value=true;
-          }
-          else
-          {
-           value=false;
-          }
-          bool result=value;
-          return result;
+          return MainModuleMethods.s_in_app_enable_window;
          }//unsafe
         }
         public static void QuickFindNext()
@@ -634,7 +624,7 @@ namespace Autodesk.Navisworks.OdViewDll
          unsafe
          {
           // The active document is passed without a null check, which may be null.
-          return MainModuleMethods.IsMRUDisabled((Doc *)MainModuleMethods.s_active_doc);
+          return MainModuleMethods.IsMRUDisabled(MainModuleMethods.s_active_doc);
          }
         }
 
