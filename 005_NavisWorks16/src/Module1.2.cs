@@ -406,9 +406,9 @@ internal partial class Module1
   internal static unsafe void* DestroyGeomByMaterial(NavisWorks16.GeomByMaterial* self, uint flags)
   {
     DestructGeomByMaterial(self);
-    if (((int) flags & 1) != 0)
-      delete((void*) self, 112UL);
-    return (void*) self;
+    if ((flags & 1) != 0)
+      delete(self, 112UL);
+    return self;
   }
 
   /// <summary>
@@ -418,9 +418,9 @@ internal partial class Module1
   internal static unsafe void* DestroyStdBuffer(std.FixedBlockD* self, uint flags)
   {
     DestructFixedBlockD(self);
-    if (((int) flags & 1) != 0)
-      delete((void*) self, 24UL);
-    return (void*) self;
+    if ((flags & 1) != 0)
+      delete(self, 24UL);
+    return self;
   }
 
   /// <summary>
@@ -746,7 +746,7 @@ internal partial class Module1
 
   internal static unsafe void DeallocateLkNode(std.LevelListBase* self, std.LevelListNode* _Pnode)
   {
-    DeallocateBlock((void*) _Pnode, 1UL, 32UL);
+    DeallocateBlock(_Pnode, 1UL, 32UL);
   }
 
   internal static unsafe std.IntTreeAllocatorHolder* CastMdToMePointer(std.IntTreeCompareBase* self)
@@ -782,7 +782,7 @@ internal partial class Module1
 
   internal static unsafe void DeallocateLqNode(std.IntTreeBase* self, std.IntTreeNode* _Pnode)
   {
-    DeallocateBlock((void*) _Pnode, 1UL, 48UL);
+    DeallocateBlock(_Pnode, 1UL, 48UL);
   }
 
   internal static unsafe std.IntTreeNode** CastLmToLmPointer(std.IntTreeNode* _Pnode) => (std.IntTreeNode**) _Pnode;
@@ -812,7 +812,7 @@ internal partial class Module1
 
   internal static unsafe void DeallocateLtNode(std.IntMapBase* self, std.IntMapNode* _Pnode)
   {
-    DeallocateBlock((void*) _Pnode, 1UL, 48UL);
+    DeallocateBlock(_Pnode, 1UL, 48UL);
   }
 
   internal static unsafe std.IntMapNode** CastLoToLoPointer(std.IntMapNode* _Pnode) => (std.IntMapNode**) _Pnode;

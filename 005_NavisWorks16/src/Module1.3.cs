@@ -58,8 +58,7 @@ internal partial class Module1
 	{
 		// A null slot is left untouched. Otherwise the 8-byte pointer in value is copied into the
 		// slot, and the allocator argument is never read.
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -72,8 +71,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignGroupTreeLinkCopy(std.jm* _Al, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -113,8 +111,7 @@ internal partial class Module1
 	{
 		// The null rule is the same as for the GroupTree slots: a null _Ptr means nothing is
 		// written.
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -127,8 +124,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignLmSlotPointer(std.mn* _Al, std.lm** _Ptr, std.lm** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -141,8 +137,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignLoSlotPointer(std.mo* _Al, std.lo** _Ptr, std.lo** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -204,8 +199,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignGroupTreeLinkAlt(std.jm* self, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -213,8 +207,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignGroupTreeLinkShadow(std.jm* self, NavisWorks16.GroupTree** _Ptr, NavisWorks16.GroupTree** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -242,8 +235,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignLiSlot(std.mq* self, std.li** _Ptr, std.li** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -251,8 +243,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignLmSlot(std.mn* self, std.lm** _Ptr, std.lm** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -260,8 +251,7 @@ internal partial class Module1
 
 	internal unsafe static void AssignLoSlot(std.mo* self, std.lo** _Ptr, std.lo** value)
 	{
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			*(long*)_Ptr = *(long*)value;
 		}
@@ -368,12 +358,12 @@ internal partial class Module1
 	{
 		// glk takes a count and an element size separately, here 1 x 48 bytes. Both must match
 		// what the node was allocated with.
-		Module1.glk((void*)_Pnode, 1UL, 48UL);
+		Module1.glk(_Pnode, 1UL, 48UL);
 	}
 
 	internal unsafe static void DeallocateLoNode(std.lt* self, std.lo* _Pnode)
 	{
-		Module1.glk((void*)_Pnode, 1UL, 48UL);
+		Module1.glk(_Pnode, 1UL, 48UL);
 	}
 
 	internal unsafe static std._Container_base0* ReturnNullContainer(std._Iterator_base0* self)
@@ -385,19 +375,13 @@ internal partial class Module1
 	internal unsafe static ushort ReadCharOrZero(ushort* _Meta)
 	{
 		ushort b = *_Meta;
-		ushort value;
-		// 65535 is ushort.MaxValue, the value GetInvalidChar returns, and it is read as 0. For
-		// example, 0x0041 returns 0x0041 and 0xFFFF returns 0.
-		bool flag = b != 65535;
-		if (flag)
+		// ushort.MaxValue, the value GetInvalidChar returns, is read as 0. For example, 0x0041
+		// returns 0x0041 and 0xFFFF returns 0.
+		if (b != ushort.MaxValue)
 		{
-			value = b;
+			return b;
 		}
-		else
-		{
-			value = 0;
-		}
-		return value;
+		return 0;
 	}
 
 	[return: MarshalAs(UnmanagedType.U2)]
@@ -796,8 +780,7 @@ internal partial class Module1
 
 	internal unsafe static std.cc* CopyAssignContainer(std.cc* self, std.cc* _Right)
 	{
-		bool flag = self != _Right;
-		if (flag)
+		if (self != _Right)
 		{
 			// Self-assignment is skipped because self goes through glo before hqw copies from
 			// _Right. If both pointed to the same container, the source would be altered before it
@@ -1008,7 +991,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleasePmNodeBlock(std.pm* self, std.pk* _Pnode)
 	{
-		Module1.glk((void*)_Pnode, 1UL, 80UL);
+		Module1.glk(_Pnode, 1UL, 80UL);
 	}
 
 	internal unsafe static std.pk** CastPkToPkPointerPointer(std.pk* _Pnode)
@@ -1036,7 +1019,7 @@ internal partial class Module1
 	{
 		// Each slot is one 8-byte pointer. _Count must equal the count passed to
 		// AllocateHaPointerBlock.
-		Module1.glk((void*)_Ptr, _Count, 8UL);
+		Module1.glk(_Ptr, _Count, 8UL);
 	}
 
 	internal unsafe static std.StdElement** AllocateHaPointerBlock(std.pz* self, ulong _Count)
@@ -1046,7 +1029,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseHaBlock(std.pn* self, std.StdElement* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 40UL);
+		Module1.glk(_Ptr, _Count, 40UL);
 	}
 
 	internal unsafe static void ResetIaBlock(std.ia* self)
@@ -1081,7 +1064,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleasePuNodeBlock(std.pu* self, std.ps* _Pnode)
 	{
-		Module1.glk((void*)_Pnode, 1UL, 96UL);
+		Module1.glk(_Pnode, 1UL, 96UL);
 	}
 
 	internal unsafe static ulong GetHbMaxSize(std.hb* self)
@@ -1113,7 +1096,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQdProxyBlock(std.qd* self, std._Container_proxy* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 16UL);
+		Module1.glk(_Ptr, _Count, 16UL);
 	}
 
 	internal unsafe static std._Container_proxy* AllocateQdProxyBlock(std.qd* self, ulong _Count)
@@ -1141,7 +1124,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQeNodeBlock(std.qe* self, std.pk* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 80UL);
+		Module1.glk(_Ptr, _Count, 80UL);
 	}
 
 	internal unsafe static std.pl* CastPmToPlAlt(std.pm* self)
@@ -1169,7 +1152,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQfPointerBlock(std.qf* self, std.StdElement** _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 8UL);
+		Module1.glk(_Ptr, _Count, 8UL);
 	}
 
 	internal unsafe static ulong GetPnMaxSize(std.pn* self, std.NilAllocatorTag tag)
@@ -1191,7 +1174,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQgNodeBlock(std.qg* self, std.ps* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 96UL);
+		Module1.glk(_Ptr, _Count, 96UL);
 	}
 
 	internal unsafe static std.qg* CastPuToQg(std.pu* self)
@@ -1207,7 +1190,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQbBlock(std.qb* self, std.StdElement* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 40UL);
+		Module1.glk(_Ptr, _Count, 40UL);
 	}
 
 	internal unsafe static std.ov* SetOvString(std.ov* self, sbyte* _Parg, std._Container_base0* _Pstring)
@@ -1228,7 +1211,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQiProxyBlock(std.qi* self, std._Container_proxy* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 16UL);
+		Module1.glk(_Ptr, _Count, 16UL);
 	}
 
 	internal unsafe static std.pk* GetPiNode(std.pi* self)
@@ -1253,7 +1236,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQjNodeBlock(std.qj* self, std.pk* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 80UL);
+		Module1.glk(_Ptr, _Count, 80UL);
 	}
 
 	internal unsafe static std.pk** GetPcNodeLink8(std.pc* self)
@@ -1287,7 +1270,7 @@ internal partial class Module1
 
 	internal unsafe static void ReleaseQlNodeBlock(std.ql* self, std.ps* _Ptr, ulong _Count)
 	{
-		Module1.glk((void*)_Ptr, _Count, 96UL);
+		Module1.glk(_Ptr, _Count, 96UL);
 	}
 
 	internal unsafe static std.pk* AllocateQeNodeBlock(std.qe* self, ulong _Count)
@@ -1362,8 +1345,7 @@ internal partial class Module1
 	internal unsafe static void AssignHaBlock(std.pn* self, std.StdElement* _Ptr, std.StdElement* value)
 	{
 		// A null _Ptr skips iuh entirely.
-		bool flag = _Ptr != null;
-		if (flag)
+		if (_Ptr != null)
 		{
 			Module1.iuh(_Ptr, value);
 		}

@@ -20,7 +20,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CompareExchangeInt64Succeeded(long* pDest, long nValue, long nComparand)
     {
-        return (byte)(lap(pDest, nValue, nComparand) == nComparand ? 1 : 0) != 0;
+        return lap(pDest, nValue, nComparand) == nComparand;
     }
 
     /// <summary>
@@ -45,10 +45,9 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CompareExchangeUInt64Succeeded(ulong* pDest, ulong nValue, ulong nComparand)
     {
-        return (byte)(lap((long*)pDest,
-                          (long)nValue,
-                          (long)nComparand) == (long)nComparand ?
-                          1 : 0) != 0;
+        return lap((long*)pDest,
+                   (long)nValue,
+                   (long)nComparand) == (long)nComparand;
     }
 
     internal static unsafe NavisWorks16.RevitProteinAssetUtils* PassThroughProteinUtils(NavisWorks16.RevitProteinAssetUtils* a)
@@ -362,7 +361,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateNodes(std.StdNodeAllocator* a, std.LinkBlock* _Ptr, ulong _Count)
     {
-        glk((void*)_Ptr, _Count, 56ul);
+        glk(_Ptr, _Count, 56ul);
     }
 
     internal static unsafe std.StdNodeAllocator* CastToNodeAllocator(std.LinkBlockBase* a)
@@ -377,7 +376,7 @@ internal partial class Module1
 
     internal static unsafe void DeallocateNodesAlt(std.StdNodeAllocatorAlt* a, std.LinkBlock* _Ptr, ulong _Count)
     {
-        glk((void*)_Ptr, _Count, 56ul);
+        glk(_Ptr, _Count, 56ul);
     }
 
     /// <summary>
@@ -496,7 +495,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CompareExchangeInt64SucceededB(long* pDest, long nValue, long nComparand)
     {
-        return (byte)(lcn(pDest, nValue, nComparand) == nComparand ? 1 : 0) != 0;
+        return lcn(pDest, nValue, nComparand) == nComparand;
     }
 
     internal static unsafe ulong ReadUInt64AtomicB(ulong* pDest)
@@ -516,10 +515,9 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool CompareExchangeUInt64SucceededB(ulong* pDest, ulong nValue, ulong nComparand)
     {
-        return (byte)(lcn((long*)pDest,
-                          (long)nValue,
-                          (long)nComparand) == (long)nComparand ?
-                          1 : 0) != 0;
+        return lcn((long*)pDest,
+                   (long)nValue,
+                   (long)nComparand) == (long)nComparand;
     }
 
     /// <summary>
@@ -602,8 +600,8 @@ internal partial class Module1
     {
         jds(a);
         if (0u != (A_0 & 1u))
-            delete((void*)a, 80ul);
-        return (void*)a;
+            delete(a, 80ul);
+        return a;
     }
     /// <summary>
     /// Same flag rule: the attribute handle is always released first, and freeing with size 8
@@ -613,8 +611,8 @@ internal partial class Module1
     {
         LiNwcAttributeDestroy(*(LcNwcAttribute__Handle**)a);
         if (0u != (A_0 & 1u))
-            delete((void*)a, 8ul);
-        return (void*)a;
+            delete(a, 8ul);
+        return a;
     }
 
     /// <summary>
@@ -624,8 +622,8 @@ internal partial class Module1
     {
         jdx(a);
         if (0u != (A_0 & 1u))
-            delete((void*)a, 24ul);
-        return (void*)a;
+            delete(a, 24ul);
+        return a;
     }
 
     /// <summary>
@@ -635,8 +633,8 @@ internal partial class Module1
     {
         jln(a);
         if (0u != (A_0 & 1u))
-            delete((void*)a, 24ul);
-        return (void*)a;
+            delete(a, 24ul);
+        return a;
     }
 
     /// <summary>
@@ -655,7 +653,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqualVectorIterA(std.ListIteratorState* a, std.ListIteratorState* _Right)
     {
-        return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)a != *(long*)_Right;
     }
 
     internal static unsafe std.ListIteratorState* ResetVectorIterA(std.ListIteratorState* a)
@@ -689,7 +687,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqualListIterA(std.StdListIterA* a, std.StdListIterA* _Right)
     {
-        return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)a != *(long*)_Right;
     }
 
     internal static unsafe std.StdVectorIterB* CopyListBase(std.StdListBaseA* a, std.StdVectorIterB* b)
@@ -715,7 +713,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualListIterC(std.SetIteratorState* a, std.SetIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.StdListIterB* CopyListBaseB(std.SetHeadBase* a, std.StdListIterB* b)
@@ -732,7 +730,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualListIterE(std.MapIteratorState* a, std.MapIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.StdListIterD* CopyListBaseC(std.MapHeadBase* a, std.StdListIterD* b)
@@ -758,13 +756,13 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqualDequeIterB(std.MultisetIteratorState* a, std.MultisetIteratorState* _Right)
     {
-        return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)a != *(long*)_Right;
     }
 
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualDequeIterB(std.MultisetIteratorState* a, std.MultisetIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.StdDequeIter* CopyDequeBase(std.MultisetHeadBase* a, std.StdDequeIter* b)
@@ -776,7 +774,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqualSetIter(std.MultimapIteratorState* a, std.MultimapIteratorState* _Right)
     {
-        return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)a != *(long*)_Right;
     }
 
     internal static unsafe std.MultimapValueSlot* GetSetIterSentinel(std.MultimapIteratorState* a)
@@ -793,7 +791,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool NotEqualMapIter(std.HashIteratorState* a, std.HashIteratorState* _Right)
     {
-        return (byte)((byte)(*(long*)a == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)a != *(long*)_Right;
     }
 
     internal static unsafe std.HashValueSlot* GetMapIterSentinel(std.HashIteratorState* a)
@@ -815,7 +813,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualMapIterC(std.DequeIteratorState* a, std.DequeIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.StdMapBaseC* CopyMapBaseC(std.DequeHeadBase* a, std.StdMapBaseC* b)
@@ -947,7 +945,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualVectorIterB(std.ListIteratorState* a, std.ListIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.ListNode** CastToNodePtrPtrB(std.ListProxy* a)
@@ -988,7 +986,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualListIterA(std.StdListIterA* a, std.StdListIterA* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.StdListIterA* ResetListIterA(std.StdListIterA* a)
@@ -1192,7 +1190,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualSetIter(std.MultimapIteratorState* a, std.MultimapIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.MultimapValueSlot* GetSetIterSentinelB(std.MultimapIteratorState* a)
@@ -1235,7 +1233,7 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool EqualMapIter(std.HashIteratorState* a, std.HashIteratorState* _Right)
     {
-        return (byte)(*(long*)a == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)a == *(long*)_Right;
     }
 
     internal static unsafe std.HashValueSlot* GetMapIterSentinelB(std.HashIteratorState* a)

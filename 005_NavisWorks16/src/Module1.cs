@@ -173,14 +173,10 @@ internal partial class Module1 {
 
     internal static unsafe char* MoveWideChars(char* _First1, char* _First2,
         ulong _Count) {
-        char* result;
         // A zero count returns the destination without calling memmove.
         if (_Count == 0uL)
-            result = _First1;
-        else
-            result = (char*)memmove(_First1, _First2, _Count * 2uL);
-
-        return result;
+            return _First1;
+        return (char*)memmove(_First1, _First2, _Count * 2uL);
     }
 
     internal static unsafe dw* GetDwFromDu(du* self) {
@@ -192,17 +188,17 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong MaxWideSizeOfDr(dr* self) {
-        // This is long.MaxValue, half the narrow allocator's ulong.MaxValue limit, matching the
-        // 2-byte element size of wide characters.
-        return 9223372036854775807L;
+        // Half the narrow allocator's ulong.MaxValue limit, matching the 2-byte element size of
+        // wide characters.
+        return long.MaxValue;
     }
 
     internal static unsafe ulong MaxWideSizeOfDrAllocator(dr* _Al) {
-        return 9223372036854775807L;
+        return long.MaxValue;
     }
 
     internal static unsafe ulong MaxWideSizeOfDs(ds* self, NilAllocatorTag tag) {
-        return 9223372036854775807L;
+        return long.MaxValue;
     }
 
     internal static unsafe ds* GetDsFromDu(du* self) {
@@ -338,15 +334,11 @@ internal partial class Module1 {
 
     internal static unsafe sbyte* MoveNarrowChars(sbyte* _First1, sbyte* _First2,
         ulong _Count) {
-        sbyte* result;
         // A zero count returns the destination without calling memmove. Here the count is already
         // in bytes, because each character is 1 byte.
         if (_Count == 0uL)
-            result = _First1;
-        else
-            result = (sbyte*)memmove(_First1, _First2, _Count);
-
-        return result;
+            return _First1;
+        return (sbyte*)memmove(_First1, _First2, _Count);
     }
 
     internal static unsafe ea* GetEaFromDz(dz* self) {
@@ -358,16 +350,16 @@ internal partial class Module1 {
     }
 
     internal static unsafe ulong MaxNarrowSizeOfCd(cd* self) {
-        // This is ulong.MaxValue, the narrow allocator's limit in 1-byte elements.
-        return 18446744073709551615L;
+        // The narrow allocator's limit in 1-byte elements.
+        return ulong.MaxValue;
     }
 
     internal static unsafe ulong MaxNarrowSizeOfCdAllocator(cd* _Al) {
-        return 18446744073709551615L;
+        return ulong.MaxValue;
     }
 
     internal static unsafe ulong MaxNarrowSizeOfCe(ce* self, NilAllocatorTag tag) {
-        return 18446744073709551615L;
+        return ulong.MaxValue;
     }
 
     internal static unsafe ce* GetCeFromDz(dz* self) {
@@ -526,9 +518,9 @@ internal partial class Module1 {
         // governs both the init step and the view step.
         LcRevitLoad revitLoad = new LcRevitLoad(file_type);
         LtNwcLoadStatus__tag status = revitLoad.DoInitForViewInfo(pathname, progress_handle);
-        // Views are processed only when init returned status 0; any other init status is returned
+        // Views are processed only when init returned eLoadOk; any other init status is returned
         // unchanged and ProcessViews is skipped.
-        if (status == 0) status = revitLoad.ProcessViews(file_handle, user_data, @params);
+        if (status == LtNwcLoadStatus__tag.eLoadOk) status = revitLoad.ProcessViews(file_handle, user_data, @params);
         // Cleanup and Dispose run on both paths, so a failed init still releases the loader's
         // working state before the status goes back to the host.
         revitLoad.CleanUpWorking();
@@ -543,7 +535,7 @@ internal partial class Module1 {
         // Dispose run on both paths.
         LcRevitLoad revitLoad = new LcRevitLoad(file_type);
         LtNwcLoadStatus__tag status = revitLoad.DoInitForViewInfo(pathname, progress_handle);
-        if (status == 0) status = revitLoad.ProcessScene(scene_handle);
+        if (status == LtNwcLoadStatus__tag.eLoadOk) status = revitLoad.ProcessScene(scene_handle);
         revitLoad.CleanUpWorking();
         if (revitLoad != null) revitLoad.Dispose();
         return status;
@@ -638,7 +630,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool WideIteratorEquals(fh* self, fh* _Right) {
-        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe ae* MoveAssignWideString(ae* self, ae* _Right) {
@@ -772,13 +764,13 @@ internal partial class Module1 {
     internal static unsafe ae* AssignWideString(ae* self, ae* _Right) {
         // This always copies from position 0 with count ulong.MaxValue, the whole of _Right, and
         // has no self check.
-        return gip(self, _Right, 0uL, 18446744073709551615L);
+        return gip(self, _Right, 0uL, ulong.MaxValue);
     }
 
     internal static unsafe ae* CopyAssignWideString(ae* self, ae* _Right) {
         // Self-assignment is skipped. Otherwise the whole of _Right is copied, from position 0
         // with count ulong.MaxValue.
-        if (self != _Right) gip(self, _Right, 0uL, 18446744073709551615L);
+        if (self != _Right) gip(self, _Right, 0uL, ulong.MaxValue);
         return self;
     }
 
@@ -821,12 +813,12 @@ internal partial class Module1 {
     internal static unsafe bool MapIteratorNotEquals(fm* self, fm* _Right) {
         // Iterators are equal only when they point to the same node. The end position compares by
         // the head node's address.
-        return (byte)((byte)(*(long*)self == *(long*)_Right ? 1 : 0) == 0 ? 1 : 0) != 0;
+        return *(long*)self != *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool MapIteratorEquals(fm* self, fm* _Right) {
-        return (byte)(*(long*)self == *(long*)_Right ? 1 : 0) != 0;
+        return *(long*)self == *(long*)_Right;
     }
 
     internal static unsafe fm* GetMapHeadIterator(fq* self, fm* result) {
@@ -906,7 +898,7 @@ internal partial class Module1 {
         // Keys are ordered by the unsigned value of the handle pointer, not by any material
         // content. Iteration order therefore follows handle addresses; for example, handle 0x10
         // sorts before 0x20.
-        return (byte)((ulong)*(long*)_Left < (ulong)*(long*)_Right ? 1 : 0) != 0;
+        return (ulong)*(long*)_Left < (ulong)*(long*)_Right;
     }
 
     internal static unsafe fs* InitMapIteratorBase(fs* self, ft* _Pnode, fu* _Plist) {
@@ -939,7 +931,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void FreeMapNode(fv* self, ft* _Pnode) {
-        glk((void*)_Pnode, 1uL, 48uL);
+        glk(_Pnode, 1uL, 48uL);
     }
 
     internal static unsafe ft** GetMapNodeLinks(ft* _Pnode) {
@@ -955,7 +947,7 @@ internal partial class Module1 {
     }
 
     internal static unsafe void DeallocateMapNodes(fz* self, ft* _Ptr, ulong _Count) {
-        glk((void*)_Ptr, _Count, 48uL);
+        glk(_Ptr, _Count, 48uL);
     }
 
     internal static unsafe fz* GetMapNodeAllocator(fv* self) {
@@ -1026,7 +1018,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool CompareMaterialKeys(fq* self, LcNwcMaterial__Handle** _Left, LcNwcMaterial__Handle** _Right) {
-        return (byte)((ulong)*(long*)_Left < (ulong)*(long*)_Right ? 1 : 0) != 0;
+        return (ulong)*(long*)_Left < (ulong)*(long*)_Right;
     }
 
     internal static unsafe fw* GetMapComparerAlt(fv* self) {

@@ -168,8 +168,8 @@ namespace NavisWorks16
                 m_state_dict[elementId.ToString()] = (long)Module1.GetGroupHandle(group);
             }
             m_done++;
-            LcNwcProgress* nd = (m_progress as RevitLoadProgress).m_progress;
-            if (Module1.UpdateProgress(nd, (double)m_done / m_element_set.Size) == 0)
+            LcNwcProgress* host_progress = (m_progress as RevitLoadProgress).m_progress;
+            if (Module1.UpdateProgress(host_progress, (double)m_done / m_element_set.Size) == 0)
             {
                 m_progress.Cancel();
             }

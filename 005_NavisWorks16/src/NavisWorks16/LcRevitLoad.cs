@@ -241,7 +241,7 @@ namespace NavisWorks16
         {
             if (LcIRevitBase.m_progress != null)
             {
-                LcNwcProgress* nd = (LcIRevitBase.m_progress as RevitLoadProgress).m_progress;
+                LcNwcProgress* host_progress = (LcIRevitBase.m_progress as RevitLoadProgress).m_progress;
                 // use 0.9999 else NOT complete
                 m_progress_remaining = m_progress_remaining * 0.9999;
                 // Truncated to two decimals, e.g. 0.98765 becomes 0.98. The native update only
@@ -252,7 +252,7 @@ namespace NavisWorks16
                     m_last_progress_remaining = progress;
 
                     // see progress only changed we update progress
-                    int v = Module1.LiNwcProgressUpdate((LcNwcProgress__Handle*)*(long*)nd, 1.0 - progress);
+                    int v = Module1.LiNwcProgressUpdate((LcNwcProgress__Handle*)*(long*)host_progress, 1.0 - progress);
                     // A zero return from the native update means the user cancelled.
                     if (v == 0 && e.Cancellable)
                     {
