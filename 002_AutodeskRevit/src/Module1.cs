@@ -107,8 +107,8 @@ internal partial class Module1
     qdx(h);
     // Only bit 0 is tested. Other flag bits are ignored.
     if ((flags & 1u) != 0u)
-      delete((void*) h, 80UL);
-    return (void*) h;
+      delete(h, 80UL);
+    return h;
   }
 
   /// <summary>
@@ -120,9 +120,9 @@ internal partial class Module1
     // The record's first 8 bytes hold the native object pointer. A zero there yields a null proxy
     // and leaves the record as it was.
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (HostObjectSubcomponentInfoProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -181,9 +181,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcGeometryInfoFromNative(NativeRecord42* nativeObj, ref IFCGeometryInfoProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCGeometryInfoProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -216,9 +216,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcProductWrapperFromNative(NativeRecord43* nativeObj, ref IFCProductWrapperProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCProductWrapperProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -249,9 +249,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcTransformSetterFromNative(NativeRecord44* nativeObj, ref IFCTransformSetterProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCTransformSetterProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -329,9 +329,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcLegacyStairOrRampFromNative(NativeRecord57* nativeObj, ref IFCLegacyStairOrRampProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCLegacyStairOrRampProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -348,9 +348,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcLevelInfoFromNative(NativeRecord58* nativeObj, ref IFCLevelInfoProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCLevelInfoProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -367,7 +367,7 @@ internal partial class Module1
   internal static unsafe void MarshalIfcLevelInfoFromNative(IFCLevelInfo* nativeObj, ref IFCLevelInfoProxy managedObj)
   {
     if (nativeObj == null)
-      managedObj = (IFCLevelInfoProxy) null;
+      managedObj = null;
     else
       managedObj = new IFCLevelInfoProxy(nativeObj, false);
   }
@@ -393,9 +393,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcOpeningDataFromNative(NativeRecord59* nativeObj, ref IFCOpeningDataProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCOpeningDataProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -471,9 +471,9 @@ internal partial class Module1
   internal static unsafe void MarshalRoofComponentsFromNative(NativeRecord124* nativeObj, ref RoofComponentsProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (RoofComponentsProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -578,8 +578,8 @@ internal partial class Module1
   {
     qsk(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 32UL);
-    return (void*) h;
+      delete(h, 32UL);
+    return h;
   }
 
   /// <summary>
@@ -589,8 +589,8 @@ internal partial class Module1
   {
     qeo(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 48UL);
-    return (void*) h;
+      delete(h, 48UL);
+    return h;
   }
 
   /// <summary>
@@ -600,8 +600,8 @@ internal partial class Module1
   {
     qep(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 80UL);
-    return (void*) h;
+      delete(h, 80UL);
+    return h;
   }
 
   /// <summary>
@@ -611,8 +611,8 @@ internal partial class Module1
   {
     qeq(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 176UL);
-    return (void*) h;
+      delete(h, 176UL);
+    return h;
   }
 
   /// <summary>
@@ -622,8 +622,8 @@ internal partial class Module1
   {
     qer(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 64UL);
-    return (void*) h;
+      delete(h, 64UL);
+    return h;
   }
 
   /// <summary>
@@ -633,8 +633,8 @@ internal partial class Module1
   {
     qes(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 40UL);
-    return (void*) h;
+      delete(h, 40UL);
+    return h;
   }
 
   /// <summary>
@@ -644,8 +644,8 @@ internal partial class Module1
   {
     qet(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 96UL);
-    return (void*) h;
+      delete(h, 96UL);
+    return h;
   }
 
   /// <summary>
@@ -671,9 +671,9 @@ internal partial class Module1
   internal static unsafe void MarshalIfcFileFromNative(NativeRecord53* nativeObj, ref IFCFileProxy managedObj)
   {
     long h = *(long*) nativeObj;
-    if ((h == 0L ? 1 : 0) != 0)
+    if (h == 0L)
     {
-      managedObj = (IFCFileProxy) null;
+      managedObj = null;
     }
     else
     {
@@ -690,7 +690,7 @@ internal partial class Module1
   internal static unsafe void MarshalIfcFileFromNative(IFCFileOwner* nativeObj, ref IFCFileProxy managedObj)
   {
     if (nativeObj == null)
-      managedObj = (IFCFileProxy) null;
+      managedObj = null;
     else
       managedObj = new IFCFileProxy(nativeObj, false);
   }
@@ -717,8 +717,8 @@ internal partial class Module1
   {
     qoh(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 160UL);
-    return (void*) h;
+      delete(h, 160UL);
+    return h;
   }
 
   /// <summary>
@@ -728,7 +728,7 @@ internal partial class Module1
   {
     qeu(h);
     if ((flags & 1u) != 0u)
-      delete((void*) h, 88UL);
-    return (void*) h;
+      delete(h, 88UL);
+    return h;
   }
 }

@@ -52,15 +52,9 @@ namespace Autodesk.Revit
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               deleteWeakPointer();
-            } finally {
-            }
+            deleteWeakPointer();
          } else {
-            try {
-               deleteWeakPointer();
-            } finally {
-            }
+            deleteWeakPointer();
          }
       }
 

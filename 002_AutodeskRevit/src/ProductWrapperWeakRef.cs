@@ -58,23 +58,11 @@ namespace Autodesk.Revit
             // Both paths do the same; the flag changes nothing here.
             if (disposing)
             {
-                try
-                {
-                    deleteWeakPointer();
-                }
-                finally
-                {
-                }
+                deleteWeakPointer();
             }
             else
             {
-                try
-                {
-                    deleteWeakPointer();
-                }
-                finally
-                {
-                }
+                deleteWeakPointer();
             }
         }
 

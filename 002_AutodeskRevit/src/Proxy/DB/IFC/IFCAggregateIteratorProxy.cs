@@ -41,29 +41,28 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // A null pointer means already released or never set, so repeated disposal is a no-op.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Disposing runs the native cleanup call first, then frees the 16-byte block.
       IFCAggregateIterator* aggregateIterator = this.m_pOwnedObject;
       Module1.qjh(aggregateIterator);
-      Module1.delete((void*) aggregateIterator, 16UL);
+      Module1.delete(aggregateIterator, 16UL);
     }
     else if (Module1.qst() != null)
       Module1.mtb(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCAggregateIterator* aggregateIterator = this.m_pOwnedObject;
-      IFCAggregateIterator* pointer2 = aggregateIterator;
-      if (pointer2 != null)
+      if (aggregateIterator != null)
       {
-        Module1.qjh(pointer2);
-        Module1.delete((void*) pointer2, 16UL);
+        Module1.qjh(aggregateIterator);
+        Module1.delete(aggregateIterator, 16UL);
       }
     }
     // Cleared on every path so a second call returns early.
-    this.m_pOwnedObject = (IFCAggregateIterator*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCAggregateIterator* getNativeObject() {
@@ -76,17 +75,11 @@ namespace Autodesk.Revit.Proxy.DB.IFC
 
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
-         // Both branches only differ in the flag; the empty finally blocks add nothing.
+         // Both branches only differ in the flag.
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

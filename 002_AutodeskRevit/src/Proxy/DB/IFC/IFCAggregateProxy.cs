@@ -38,19 +38,19 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Null means already released, so disposal may be repeated.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // The dispose path frees directly; the finalizer path defers to the host when one exists.
-      Module1.delete((void*) this.m_pOwnedObject, 32UL);
+      Module1.delete(this.m_pOwnedObject, 32UL);
     }
     else if (Module1.qst() != null)
       Module1.mtd(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
-      Module1.delete((void*) this.m_pOwnedObject, 32UL);
+      Module1.delete(this.m_pOwnedObject, 32UL);
     // Reset on every path to guard against a double free.
-    this.m_pOwnedObject = (IFCAggregate*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCAggregate* getNativeObject() {
@@ -64,15 +64,9 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

@@ -39,18 +39,18 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Early return makes repeated disposal harmless.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
-      Module1.delete((void*) this.m_pOwnedObject, 8UL);
+      Module1.delete(this.m_pOwnedObject, 8UL);
     }
     else if (Module1.qst() != null)
       Module1.mtg(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
-      Module1.delete((void*) this.m_pOwnedObject, 8UL);
+      Module1.delete(this.m_pOwnedObject, 8UL);
     // Cleared so a later call cannot free the block twice.
-    this.m_pOwnedObject = (IFCAnyHandle*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCAnyHandle* getNativeObject() {
@@ -64,15 +64,9 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

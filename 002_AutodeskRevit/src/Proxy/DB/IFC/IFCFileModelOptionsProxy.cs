@@ -39,30 +39,29 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Already released or never set, so nothing to do.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // The cleanup call must precede the free, since it works on the object's memory.
       IFCFileModelOptions* fileModelOptions = this.m_pOwnedObject;
       Module1.qez(fileModelOptions);
-      Module1.delete((void*) fileModelOptions, 24UL);
+      Module1.delete(fileModelOptions, 24UL);
     }
     else if (Module1.qst() != null)
       Module1.mtp(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCFileModelOptions* fileModelOptions = this.m_pOwnedObject;
-      IFCFileModelOptions* pointer2 = fileModelOptions;
       // Extra null check repeats the guard at method entry.
-      if (pointer2 != null)
+      if (fileModelOptions != null)
       {
-        Module1.qez(pointer2);
-        Module1.delete((void*) pointer2, 24UL);
+        Module1.qez(fileModelOptions);
+        Module1.delete(fileModelOptions, 24UL);
       }
     }
     // Reset so repeated disposal returns early.
-    this.m_pOwnedObject = (IFCFileModelOptions*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCFileModelOptions* getNativeObject() {
@@ -76,15 +75,9 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

@@ -29,28 +29,27 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Weak-reference-only instances own nothing, so release stops here for them.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Owned file: qta cleanup, then free of the 72-byte block.
       IFCFileOwner* ifcFileOwner = this.m_pOwnedObject;
       Module1.qta(ifcFileOwner);
-      Module1.delete((void*) ifcFileOwner, 72UL);
+      Module1.delete(ifcFileOwner, 72UL);
     }
     else if (Module1.qst() != null)
       Module1.mtu(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCFileOwner* ifcFileOwner = this.m_pOwnedObject;
-      IFCFileOwner* pointer2 = ifcFileOwner;
-      if (pointer2 != null)
+      if (ifcFileOwner != null)
       {
-        Module1.qta(pointer2);
-        Module1.delete((void*) pointer2, 72UL);
+        Module1.qta(ifcFileOwner);
+        Module1.delete(ifcFileOwner, 72UL);
       }
     }
-    this.m_pOwnedObject = (IFCFileOwner*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCFileOwner* getNativeObject() {
@@ -75,10 +74,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
                 m_wpRefObject.Dispose();
             }
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

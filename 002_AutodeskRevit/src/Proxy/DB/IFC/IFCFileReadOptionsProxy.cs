@@ -39,29 +39,28 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Null means nothing left to release.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Cleanup before free, since the free invalidates the object.
       IFCFileReadOptions* fileReadOptions = this.m_pOwnedObject;
       Module1.qfb(fileReadOptions);
-      Module1.delete((void*) fileReadOptions, 16UL);
+      Module1.delete(fileReadOptions, 16UL);
     }
     else if (Module1.qst() != null)
       Module1.mtt(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCFileReadOptions* fileReadOptions = this.m_pOwnedObject;
-      IFCFileReadOptions* pointer2 = fileReadOptions;
-      if (pointer2 != null)
+      if (fileReadOptions != null)
       {
-        Module1.qfb(pointer2);
-        Module1.delete((void*) pointer2, 16UL);
+        Module1.qfb(fileReadOptions);
+        Module1.delete(fileReadOptions, 16UL);
       }
     }
     // Reset so a second call does nothing.
-    this.m_pOwnedObject = (IFCFileReadOptions*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCFileReadOptions* getNativeObject() {
@@ -75,15 +74,9 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

@@ -39,29 +39,28 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Early return keeps disposal idempotent.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Cleanup call first, then free; reversing them would touch freed memory.
       IFCFileWriteOptions* fileWriteOptions = this.m_pOwnedObject;
       Module1.qfa(fileWriteOptions);
-      Module1.delete((void*) fileWriteOptions, 24UL);
+      Module1.delete(fileWriteOptions, 24UL);
     }
     else if (Module1.qst() != null)
       Module1.mtq(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCFileWriteOptions* fileWriteOptions = this.m_pOwnedObject;
-      IFCFileWriteOptions* pointer2 = fileWriteOptions;
-      if (pointer2 != null)
+      if (fileWriteOptions != null)
       {
-        Module1.qfa(pointer2);
-        Module1.delete((void*) pointer2, 24UL);
+        Module1.qfa(fileWriteOptions);
+        Module1.delete(fileWriteOptions, 24UL);
       }
     }
     // Cleared on every path so the object is never freed twice.
-    this.m_pOwnedObject = (IFCFileWriteOptions*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCFileWriteOptions* getNativeObject() {
@@ -75,15 +74,9 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

@@ -29,28 +29,27 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Weak-only instances own nothing to release.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Owned wrapper: qdx cleanup, then free of the 80-byte block.
       IFCAPIProductWrapper* productWrapper = this.m_pOwnedObject;
       Module1.qdx(productWrapper);
-      Module1.delete((void*) productWrapper, 80UL);
+      Module1.delete(productWrapper, 80UL);
     }
     else if (Module1.qst() != null)
       Module1.mok(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCAPIProductWrapper* productWrapper = this.m_pOwnedObject;
-      IFCAPIProductWrapper* pointer2 = productWrapper;
-      if (pointer2 != null)
+      if (productWrapper != null)
       {
-        Module1.qdx(pointer2);
-        Module1.delete((void*) pointer2, 80UL);
+        Module1.qdx(productWrapper);
+        Module1.delete(productWrapper, 80UL);
       }
     }
-    this.m_pOwnedObject = (IFCAPIProductWrapper*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCAPIProductWrapper* getNativeObject() {
@@ -74,10 +73,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
                 m_wpRefObject.Dispose();
             }
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

@@ -39,29 +39,28 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Null means already released, so disposal can be repeated.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Cleanup must run before the memory is freed.
       IFCTransaction* ifcTransaction = this.m_pOwnedObject;
       Module1.qhl(ifcTransaction);
-      Module1.delete((void*) ifcTransaction, 16UL);
+      Module1.delete(ifcTransaction, 16UL);
     }
     else if (Module1.qst() != null)
       Module1.mub(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
       IFCTransaction* ifcTransaction = this.m_pOwnedObject;
-      IFCTransaction* pointer2 = ifcTransaction;
-      if (pointer2 != null)
+      if (ifcTransaction != null)
       {
-        Module1.qhl(pointer2);
-        Module1.delete((void*) pointer2, 16UL);
+        Module1.qhl(ifcTransaction);
+        Module1.delete(ifcTransaction, 16UL);
       }
     }
     // Cleared so the transaction is never freed twice.
-    this.m_pOwnedObject = (IFCTransaction*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCTransaction* getNativeObject() {
@@ -75,15 +74,9 @@ namespace Autodesk.Revit.Proxy.DB.IFC
       [HandleProcessCorruptedStateExceptions]
       protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
          if (disposing) {
-            try {
-               ReleaseUnmanagedResources(true);
-            } finally {
-            }
+            ReleaseUnmanagedResources(true);
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 

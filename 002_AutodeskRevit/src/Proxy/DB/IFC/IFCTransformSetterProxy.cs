@@ -29,28 +29,27 @@ namespace Autodesk.Revit.Proxy.DB.IFC
   internal virtual unsafe void ReleaseUnmanagedResources([MarshalAs(UnmanagedType.U1)] bool disposing)
   {
     // Weak-only instances own nothing to free.
-    if ((IntPtr) (void*) this.m_pOwnedObject == IntPtr.Zero)
+    if (this.m_pOwnedObject == null)
       return;
     if (disposing)
     {
       // Owned setter: qsk cleanup, then free of the 32-byte block.
-      IFCAPITmpTrfSetter* aputmpTrfSetter = this.m_pOwnedObject;
-      Module1.qsk(aputmpTrfSetter);
-      Module1.delete((void*) aputmpTrfSetter, 32UL);
+      IFCAPITmpTrfSetter* transformSetter = this.m_pOwnedObject;
+      Module1.qsk(transformSetter);
+      Module1.delete(transformSetter, 32UL);
     }
     else if (Module1.qst() != null)
       Module1.mod(Module1.qen(Module1.qst()), this.m_pOwnedObject);
     else if (Module1.qss())
     {
-      IFCAPITmpTrfSetter* aputmpTrfSetter = this.m_pOwnedObject;
-      IFCAPITmpTrfSetter* pointer2 = aputmpTrfSetter;
-      if (pointer2 != null)
+      IFCAPITmpTrfSetter* transformSetter = this.m_pOwnedObject;
+      if (transformSetter != null)
       {
-        Module1.qsk(pointer2);
-        Module1.delete((void*) pointer2, 32UL);
+        Module1.qsk(transformSetter);
+        Module1.delete(transformSetter, 32UL);
       }
     }
-    this.m_pOwnedObject = (IFCAPITmpTrfSetter*) 0;
+    this.m_pOwnedObject = null;
   }
 
   unsafe protected IFCAPITmpTrfSetter* getNativeObject() {
@@ -74,10 +73,7 @@ namespace Autodesk.Revit.Proxy.DB.IFC
                 m_wpRefObject.Dispose();
             }
          } else {
-            try {
-               ReleaseUnmanagedResources(false);
-            } finally {
-            }
+            ReleaseUnmanagedResources(false);
          }
       }
 
