@@ -565,13 +565,13 @@ internal partial class Module1 {
     /// 0x8007 facility and severity prefix. For example, 5 becomes 0x80070005.
     /// </summary>
     internal static int HRESULT_FROM_WIN32(uint x) {
-        uint num = x;
+        uint hr = x;
         // The signed cast sends both zero and codes that already look like HRESULTs through
         // without change.
         if ((int)x > 0) {
-            num = (x & 65535u) | 2147942400u;
+            hr = (x & 65535u) | 2147942400u;
         }
-        return (int)num;
+        return (int)hr;
     }
 
     /// <summary>
@@ -589,9 +589,9 @@ internal partial class Module1 {
     /// does nothing instead of releasing the data twice.
     /// </summary>
     internal static unsafe void FreeBstrData(_bstr_t* h) {
-        ulong num = (ulong)*(long*)h;
-        if (num != 0) {
-            bkn(num);
+        ulong data = (ulong)*(long*)h;
+        if (data != 0) {
+            bkn(data);
             *(long*)h = 0;
         }
     }
@@ -601,9 +601,9 @@ internal partial class Module1 {
     /// finds nothing left to release.
     /// </summary>
     internal static unsafe void ReleaseBstr(_bstr_t* h) {
-        ulong num = (ulong)*(long*)h;
-        if (num != 0) {
-            bkn(num);
+        ulong data = (ulong)*(long*)h;
+        if (data != 0) {
+            bkn(data);
             *(long*)h = 0;
         }
     }
@@ -615,9 +615,9 @@ internal partial class Module1 {
     /// pointer.
     /// </summary>
     internal static unsafe uint GetBstrLength(_bstr_t.Data_t* h) {
-        char* num = *(char**)h;
-        if (num != null) {
-            return SysStringLen(num);
+        char* bstr = *(char**)h;
+        if (bstr != null) {
+            return SysStringLen(bstr);
         }
         return 0u;
     }
@@ -636,9 +636,9 @@ internal partial class Module1 {
     [SpecialName]
     internal static unsafe _variant_t* ConstructVariantCopy(_variant_t* h, _variant_t* varSrc) {
         VariantInit((tagVARIANT*)h);
-        int num = VariantCopy((tagVARIANT*)h, (tagVARIANT*)varSrc);
-        if (num < 0) {
-            _com_issue_error(num);
+        int hr = VariantCopy((tagVARIANT*)h, (tagVARIANT*)varSrc);
+        if (hr < 0) {
+            _com_issue_error(hr);
         }
         return h;
     }
@@ -949,9 +949,9 @@ internal partial class Module1 {
     /// failure HRESULT is returned.
     /// </summary>
     internal static unsafe int MultiplyChecked(int* piResult, int iLeft, int iRight) {
-        long num = (long)iLeft * (long)iRight;
-        if ((ulong)(num + 2147483648L) <= 4294967295uL) {
-            *piResult = (int)num;
+        long product = (long)iLeft * (long)iRight;
+        if ((ulong)(product + 2147483648L) <= uint.MaxValue) {
+            *piResult = (int)product;
             return 0;
         }
         return -2147024362;
@@ -991,11 +991,11 @@ internal partial class Module1 {
     internal static unsafe int InitCriticalSection(CComCriticalSection* h) {
         if (InitializeCriticalSectionEx((_RTL_CRITICAL_SECTION*)h, 0, 0) == 0) {
             uint lastError = GetLastError();
-            uint num = lastError;
+            uint hr = lastError;
             if ((int)lastError > 0) {
-                num = (lastError & 65535u) | 2147942400u;
+                hr = (lastError & 65535u) | 2147942400u;
             }
-            return (int)num;
+            return (int)hr;
         }
         return 0;
     }
@@ -1022,12 +1022,12 @@ internal partial class Module1 {
     /// return cannot be reached, because both earlier branches cover every case.
     /// </summary>
     internal static unsafe char* CopyBstr(CComBSTR* h) {
-        char* num = *(char**)h;
-        if (num == null) {
+        char* bstr = *(char**)h;
+        if (bstr == null) {
             return null;
         }
-        if (num != null) {
-            return SysAllocStringByteLen((sbyte*)num, SysStringByteLen(num));
+        if (bstr != null) {
+            return SysAllocStringByteLen((sbyte*)bstr, SysStringByteLen(bstr));
         }
         return SysAllocStringByteLen((sbyte*)0, 0u);
     }
@@ -1081,9 +1081,9 @@ internal partial class Module1 {
     /// contrast, returns the HRESULT.
     /// </summary>
     internal static unsafe void ClearVariantChecked(CComVariant* h) {
-        int num = VariantClear((tagVARIANT*)h);
-        if (num < 0) {
-            bnv(num);
+        int hr = VariantClear((tagVARIANT*)h);
+        if (hr < 0) {
+            bnv(hr);
         }
     }
 
@@ -1202,13 +1202,7 @@ internal partial class Module1 {
     /// for the same COM object, which is shared if one already exists for it.
     /// </summary>
     internal static unsafe object GetObjectFromDispatch(fa* iDispPtr) {
-        int num;
-        if (*(long*)iDispPtr != 0) {
-            num = 1;
-        } else {
-            num = 0;
-        }
-        if ((byte)num == 0) {
+        if (*(long*)iDispPtr == 0) {
             return null;
         }
         System.IntPtr unknown = new System.IntPtr(*(long*)iDispPtr);
@@ -1271,11 +1265,11 @@ internal partial class Module1 {
     internal static unsafe BIMConnector** GetConnectorAddress(fo* h) => (BIMConnector**)h;
 
     internal static unsafe BIMConnector* GetConnectorChecked(fo* h) {
-        BIMConnector* num = *(BIMConnector**)h;
-        if (num == null) {
+        BIMConnector* connector = *(BIMConnector**)h;
+        if (connector == null) {
             bnv(-2147467259);
         }
-        return num;
+        return connector;
     }
 
     internal static unsafe BIMConnector* GetConnector(fo* h) => *(BIMConnector**)h;
@@ -1394,11 +1388,11 @@ internal partial class Module1 {
     /// Raises E_POINTER rather than returning null, so callers can dereference the result directly.
     /// </summary>
     internal static unsafe ModelParameter* GetModelParameterChecked(ip* h) {
-        ModelParameter* num = *(ModelParameter**)h;
-        if (num == null) {
+        ModelParameter* parameter = *(ModelParameter**)h;
+        if (parameter == null) {
             _com_issue_error(-2147467261);
         }
-        return num;
+        return parameter;
     }
 
     internal static unsafe ip* InitModelParameterPtr(ip* h) {
@@ -1415,11 +1409,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe ModelParameters* GetModelParametersChecked(iq* h) {
-        ModelParameters* num = *(ModelParameters**)h;
-        if (num == null) {
+        ModelParameters* parameters = *(ModelParameters**)h;
+        if (parameters == null) {
             _com_issue_error(-2147467261);
         }
-        return num;
+        return parameters;
     }
 
     internal static unsafe iq* InitModelParametersPtr(iq* h) {
@@ -1439,13 +1433,7 @@ internal partial class Module1 {
 
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool HasDispatch(fa* h) {
-        int num;
-        if (*(long*)h == 0) {
-            num = 0;
-        } else {
-            num = 1;
-        }
-        return (byte)num != 0;
+        return *(long*)h != 0;
     }
 
     internal static unsafe IDispatch* GetDispatch(fa* h) => *(IDispatch**)h;
@@ -1779,9 +1767,9 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe fa* AssignBIMConnector(fa* h, BIMConnector* p) {
         *(long*)h = 0;
-        int num = chg(h, p);
-        if (num < 0 && num != -2147467262) {
-            _com_issue_error(num);
+        int hr = chg(h, p);
+        if (hr < 0 && hr != -2147467262) {
+            _com_issue_error(hr);
         }
         return h;
     }
@@ -1961,11 +1949,11 @@ internal partial class Module1 {
     }
 
     internal static unsafe IDispatch* GetDispatchChecked(fa* h) {
-        IDispatch* num = *(IDispatch**)h;
-        if (num == null) {
+        IDispatch* dispatch = *(IDispatch**)h;
+        if (dispatch == null) {
             _com_issue_error(-2147467261);
         }
-        return num;
+        return dispatch;
     }
 
     internal static unsafe mv* GetTreeCompareConst(mx* h) => (mv*)h;
@@ -2010,15 +1998,15 @@ internal partial class Module1 {
     /// </summary>
     internal static unsafe void ConstructListAttribute(jl* h, LcNwcAttribute* _Ptr, LcNwcAttribute* p) {
         LcNwcAttribute* ptr = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try {
             if (_Ptr != null) {
                 LcNwcAttribute__Handle* p2 = *(LcNwcAttribute__Handle**)p;
                 *(LcNwcAttribute__Handle**)_Ptr = LiNwcAttributeCreateRef(p2);
             }
-            flag = true;
+            constructed = true;
         } finally {
-            if (!flag) {
+            if (!constructed) {
                 delete(ptr, _Ptr);
             }
         }
@@ -2026,15 +2014,15 @@ internal partial class Module1 {
 
     internal static unsafe void ConstructListAttributeAlt(jl* h, LcNwcAttribute* _Ptr, LcNwcAttribute* p) {
         LcNwcAttribute* ptr = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try {
             if (_Ptr != null) {
                 LcNwcAttribute__Handle* p2 = *(LcNwcAttribute__Handle**)p;
                 *(LcNwcAttribute__Handle**)_Ptr = LiNwcAttributeCreateRef(p2);
             }
-            flag = true;
+            constructed = true;
         } finally {
-            if (!flag) {
+            if (!constructed) {
                 delete(ptr, _Ptr);
             }
         }
@@ -2077,11 +2065,11 @@ internal partial class Module1 {
     internal static unsafe bool CompareMapKeys(fm* h, fn* _Left, fn* _Right) => chz(_Left, _Right);
 
     internal static unsafe ComponentOccurrence* GetOccurrenceChecked(fn* h) {
-        ComponentOccurrence* num = *(ComponentOccurrence**)h;
-        if (num == null) {
+        ComponentOccurrence* occurrence = *(ComponentOccurrence**)h;
+        if (occurrence == null) {
             _com_issue_error(-2147467261);
         }
-        return num;
+        return occurrence;
     }
 
     internal static unsafe nd* ConstructKeyTupleRef(nd* h, fn* _This_arg) {
@@ -2103,15 +2091,15 @@ internal partial class Module1 {
 
     internal static unsafe void ConstructAttributeKn(kn* _Al, LcNwcAttribute* _Ptr, LcNwcAttribute* h) {
         LcNwcAttribute* ptr = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try {
             if (_Ptr != null) {
                 LcNwcAttribute__Handle* p = *(LcNwcAttribute__Handle**)h;
                 *(LcNwcAttribute__Handle**)_Ptr = LiNwcAttributeCreateRef(p);
             }
-            flag = true;
+            constructed = true;
         } finally {
-            if (!flag) {
+            if (!constructed) {
                 delete(ptr, _Ptr);
             }
         }
@@ -2119,15 +2107,15 @@ internal partial class Module1 {
 
     internal static unsafe void ConstructAttributeKnAlt(kn* _Al, LcNwcAttribute* _Ptr, LcNwcAttribute* h) {
         LcNwcAttribute* ptr = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try {
             if (_Ptr != null) {
                 LcNwcAttribute__Handle* p = *(LcNwcAttribute__Handle**)h;
                 *(LcNwcAttribute__Handle**)_Ptr = LiNwcAttributeCreateRef(p);
             }
-            flag = true;
+            constructed = true;
         } finally {
-            if (!flag) {
+            if (!constructed) {
                 delete(ptr, _Ptr);
             }
         }
@@ -2185,15 +2173,15 @@ internal partial class Module1 {
 
     internal static unsafe void ConstructAttributeKnCopy(kn* h, LcNwcAttribute* _Ptr, LcNwcAttribute* p) {
         LcNwcAttribute* ptr = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try {
             if (_Ptr != null) {
                 LcNwcAttribute__Handle* p2 = *(LcNwcAttribute__Handle**)p;
                 *(LcNwcAttribute__Handle**)_Ptr = LiNwcAttributeCreateRef(p2);
             }
-            flag = true;
+            constructed = true;
         } finally {
-            if (!flag) {
+            if (!constructed) {
                 delete(ptr, _Ptr);
             }
         }
@@ -2201,15 +2189,15 @@ internal partial class Module1 {
 
     internal static unsafe void ConstructAttributeKnMove(kn* h, LcNwcAttribute* _Ptr, LcNwcAttribute* p) {
         LcNwcAttribute* ptr = _Ptr;
-        bool flag = false;
+        bool constructed = false;
         try {
             if (_Ptr != null) {
                 LcNwcAttribute__Handle* p2 = *(LcNwcAttribute__Handle**)p;
                 *(LcNwcAttribute__Handle**)_Ptr = LiNwcAttributeCreateRef(p2);
             }
-            flag = true;
+            constructed = true;
         } finally {
-            if (!flag) {
+            if (!constructed) {
                 delete(ptr, _Ptr);
             }
         }
@@ -2311,13 +2299,7 @@ internal partial class Module1 {
     /// </summary>
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool __scrt_is_safe_for_managed_code() {
-        int num;
-        if (__scrt_native_dllmain_reason > 1) {
-            num = 1;
-        } else {
-            num = 0;
-        }
-        return (byte)num != 0;
+        return __scrt_native_dllmain_reason > 1;
     }
 
     [SecuritySafeCritical]
@@ -2331,16 +2313,10 @@ internal partial class Module1 {
     [SecuritySafeCritical]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static unsafe bool ShouldRunUninitializers() {
-        int num;
         // Uninitialisers run when the process has completed its managed startup and has not yet
         // torn it down. They also run when the native side started but native startup has already
         // returned to uninitialized.
-        if (cmo() && !bgn || cmp() && !bgt && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized) {
-            num = 1;
-        } else {
-            num = 0;
-        }
-        return (byte)num != 0;
+        return cmo() && !bgn || cmp() && !bgt && __scrt_current_native_startup_state == __scrt_native_startup_state.uninitialized;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -2402,9 +2378,9 @@ internal partial class Module1 {
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static void OnModuleUnload(object A_0, EventArgs A_1) {
         if (_ExitRegistered != 0 && System.Threading.Interlocked.Exchange(ref _ModuleLoadState, 1) == 0) {
-            bool flag = System.Threading.Interlocked.Decrement(ref bgo) == 0;
+            bool lastInstance = System.Threading.Interlocked.Decrement(ref bgo) == 0;
             RunAppExitCallback();
-            if (flag) {
+            if (lastInstance) {
                 cnj();
             }
         }
@@ -2419,9 +2395,9 @@ internal partial class Module1 {
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void ReleaseOnFailure(LanguageSupport* h, Exception innerException) {
         try {
-            bool flag = System.Threading.Interlocked.Decrement(ref bgo) == 0;
+            bool lastInstance = System.Threading.Interlocked.Decrement(ref bgo) == 0;
             RunAppExitCallback();
-            if (flag) {
+            if (lastInstance) {
                 cnj();
             }
         }
@@ -2453,27 +2429,27 @@ internal partial class Module1 {
     [DebuggerStepThrough]
     [ReliabilityContract(Consistency.WillNotCorruptState, Cer.Success)]
     internal static unsafe void LoadNativeModule(LanguageSupport* h) {
-        bool flag = false;
+        bool incremented = false;
         RuntimeHelpers.PrepareConstrainedRegions();
         try {
             SetLoadErrorMessage((ty*)h, "The C++ module failed to load.\n");
             RuntimeHelpers.PrepareConstrainedRegions();
             try { } finally {
                 System.Threading.Interlocked.Increment(ref bgo);
-                flag = true;
+                incremented = true;
             }
             cng(h);
         }
         catch (Exception innerException) {
             // Undoes the count only if the increment really happened. The load exception is thrown
             // afterwards and carries the last message set.
-            if (flag) {
+            if (incremented) {
                 ReleaseOnFailure(h, innerException);
             }
             ThrowModuleLoadExceptionWithInner(GetLoadErrorMessage((ty*)h), innerException);
         }
         catch {
-            if (flag) {
+            if (incremented) {
                 ReleaseOnFailure(h, null);
             }
             ThrowModuleLoadExceptionWithInner(GetLoadErrorMessage((ty*)h), null);
@@ -2545,13 +2521,7 @@ internal partial class Module1 {
     [DebuggerStepThrough]
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool HasManagedHandle() {
-        int num;
-        if (cnx() == null) {
-            num = 0;
-        } else {
-            num = 1;
-        }
-        return (byte)num != 0;
+        return cnx() != null;
     }
 
     /// <summary>
