@@ -12,15 +12,12 @@ unsafe partial class Module1
     internal static FbxString** erq(hp* self)
     {
         var address = (ulong)(*(long*)self);
-        ulong result;
         // An empty handle yields null instead of 0x10, so callers can test the result for null.
         if (address != 0ul) {
-            result = address + 16ul;
-        } else {
-            result = 0ul;
+            return (FbxString**)(address + 16ul);
         }
 
-        return (FbxString**)result;
+        return null;
     }
 
     /// <summary>
@@ -330,7 +327,7 @@ unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool eul(std.hy* self, std.hy* _Right)
     {
-        return (*(long*)self == *(long*)_Right) == false;
+        return *(long*)self != *(long*)_Right;
     }
 
     /// <summary>
@@ -350,7 +347,7 @@ unsafe partial class Module1
     [return: MarshalAs(UnmanagedType.U1)]
     internal static bool eus(std.hz* self, std.hz* _Right)
     {
-        return (*(long*)self == *(long*)_Right) == false;
+        return *(long*)self != *(long*)_Right;
     }
 
     [return: MarshalAs(UnmanagedType.U1)]
@@ -1286,14 +1283,11 @@ unsafe partial class Module1
     /// </summary>
     internal static sbyte* fer(sbyte* _First1, sbyte* _First2, ulong _Count)
     {
-        sbyte* result;
         if (_Count == 0ul) {
-            result = _First1;
-        } else {
-            result = (sbyte*)memmove(_First1, _First2, _Count);
+            return _First1;
         }
 
-        return result;
+        return (sbyte*)memmove(_First1, _First2, _Count);
     }
 
     internal static void fes(sbyte* _Left, sbyte* _Right)

@@ -250,20 +250,20 @@ internal partial class Module1
   internal static unsafe void Clear(oz* self)
   {
     // An empty array holds 0 in its first 8 bytes; nothing is freed in that case.
-    ulong num = (ulong) *(long*) self;
-    if (num == 0UL)
+    ulong block = (ulong) *(long*) self;
+    if (block == 0UL)
       return;
     // The slot is zeroed after freeing, so a second Clear or Destroy, or a later Destroy after
     // Clear, is a harmless no-op.
-    gap((void*) num);
+    gap((void*) block);
     *(long*) self = 0L;
   }
   internal static unsafe void Destroy(oz* self)
   {
-    ulong num = (ulong) *(long*) self;
-    if (num == 0UL)
+    ulong block = (ulong) *(long*) self;
+    if (block == 0UL)
       return;
-    gap((void*) num);
+    gap((void*) block);
     *(long*) self = 0L;
   }
   [SpecialName]
@@ -298,22 +298,19 @@ internal partial class Module1
   /// Each typed SetAt passes the tag matching its element type; a wrong tag would make geh read the
   /// item with the wrong size.
   /// </summary>
-  internal static unsafe void SetAt(ot* self, int pIndex, double* pItem) => geh((FbxLayerElementArray*) self, pIndex, (void*) pItem, EFbxType.eFbxDouble);
-  internal static unsafe void SetAt(ou* self, int pIndex, float* pItem) => geh((FbxLayerElementArray*) self, pIndex, (void*) pItem, EFbxType.eFbxFloat);
-  internal static unsafe void SetAt(ov* self, int pIndex, bool* pItem) => geh((FbxLayerElementArray*) self, pIndex, (void*) pItem, EFbxType.eFbxBool);
+  internal static unsafe void SetAt(ot* self, int pIndex, double* pItem) => geh((FbxLayerElementArray*) self, pIndex, pItem, EFbxType.eFbxDouble);
+  internal static unsafe void SetAt(ou* self, int pIndex, float* pItem) => geh((FbxLayerElementArray*) self, pIndex, pItem, EFbxType.eFbxFloat);
+  internal static unsafe void SetAt(ov* self, int pIndex, bool* pItem) => geh((FbxLayerElementArray*) self, pIndex, pItem, EFbxType.eFbxBool);
   internal static unsafe FbxDataType* GetArray(oz* self)
   {
     // Element data starts 16 bytes into the block. For example, a block at 0x1000 gives data at
     // 0x1010. An empty array (0) gives null, not 0x10.
-    ulong num = (ulong) *(long*) self;
-    FbxDataType* fbxDataTypePtr;
-    if (num != 0UL)
-      fbxDataTypePtr = (FbxDataType*) (num + 16UL);
-    else
-      fbxDataTypePtr = null;
-    return fbxDataTypePtr;
+    ulong block = (ulong) *(long*) self;
+    if (block != 0UL)
+      return (FbxDataType*) (block + 16UL);
+    return null;
   }
-  internal static unsafe void SetAt(ep* self, int pIndex, int* pItem) => geh((FbxLayerElementArray*) self, pIndex, (void*) pItem, EFbxType.eFbxInt);
+  internal static unsafe void SetAt(ep* self, int pIndex, int* pItem) => geh((FbxLayerElementArray*) self, pIndex, pItem, EFbxType.eFbxInt);
   internal static unsafe FbxString* GetKey(qr.RecordType* self) => (FbxString*) self;
   internal static unsafe void Clear(qr* self) => fmc(self);
   internal static unsafe qr.RecordType* Find(qq* self, FbxString* pKey) => fma((qr*) self, pKey);
@@ -341,7 +338,7 @@ internal partial class Module1
   /// <summary>
   /// Counts are in bytes: each element size is passed as 1.
   /// </summary>
-  internal static unsafe void Deallocate(sq* self, sbyte* _Ptr, ulong _Count) => dmh((void*) _Ptr, _Count, 1UL);
+  internal static unsafe void Deallocate(sq* self, sbyte* _Ptr, ulong _Count) => dmh(_Ptr, _Count, 1UL);
   internal static unsafe sf._Bxty* GetStorage(rx* self) => (sf._Bxty*) self;
   internal static unsafe sf* GetValue(rx* self) => (sf*) self;
   internal static unsafe sf* GetValueConst(rx* self) => (sf*) self;
@@ -354,8 +351,8 @@ internal partial class Module1
   {
     ftk((FbxString*) self);
     if (((int) __flags & 1) != 0)
-      delete((void*) self, 48UL);
-    return (void*) self;
+      delete(self, 48UL);
+    return self;
   }
   internal static unsafe void Destroy(qr.RecordType* self) => ftk((FbxString*) self);
   internal static unsafe sf* GetValue(sb* self) => (sf*) self;
@@ -366,7 +363,7 @@ internal partial class Module1
   internal static unsafe ulong MaxSize(kw* self) => 18446744073709551614UL;
   [SpecialName]
   internal static unsafe ti* CopyConstruct(ti* self, ti* __params) => self;
-  internal static unsafe void Deallocate(th* self, sbyte* _Ptr, ulong _Count) => dmh((void*) _Ptr, _Count, 1UL);
+  internal static unsafe void Deallocate(th* self, sbyte* _Ptr, ulong _Count) => dmh(_Ptr, _Count, 1UL);
   [SpecialName]
   internal static unsafe th* CopyConstruct(th* self, th* __params) => self;
   internal static unsafe ulong MaxSize(sq* self, _Nil __formal) => ulong.MaxValue;
@@ -468,7 +465,7 @@ internal partial class Module1
     int pIndex,
     double* pItem)
   {
-    geh(self, pIndex, (void*) pItem, EFbxType.eFbxDouble);
+    geh(self, pIndex, pItem, EFbxType.eFbxDouble);
   }
 
   internal static unsafe void SetAt(
@@ -476,7 +473,7 @@ internal partial class Module1
     int pIndex,
     float* pItem)
   {
-    geh(self, pIndex, (void*) pItem, EFbxType.eFbxFloat);
+    geh(self, pIndex, pItem, EFbxType.eFbxFloat);
   }
 
   internal static unsafe void SetAt(
@@ -484,7 +481,7 @@ internal partial class Module1
     int pIndex,
     bool* pItem)
   {
-    geh(self, pIndex, (void*) pItem, EFbxType.eFbxBool);
+    geh(self, pIndex, pItem, EFbxType.eFbxBool);
   }
 
   internal static unsafe void SetAt(
@@ -492,7 +489,7 @@ internal partial class Module1
     int pIndex,
     int* pItem)
   {
-    geh(self, pIndex, (void*) pItem, EFbxType.eFbxInt);
+    geh(self, pIndex, pItem, EFbxType.eFbxInt);
   }
 
   internal static unsafe sq* ConstructFrom(sq* self, th* _Right) => self;
@@ -725,7 +722,7 @@ internal partial class Module1
   [DebuggerStepThrough]
   internal static unsafe void Initialize(LanguageSupport* self)
   {
-    bool flag = false;
+    bool incremented = false;
     // The increment sits in a constrained finally so it cannot be cut off between the increment
     // and setting the flag. The flag tells the catch blocks whether the counter must be undone.
     RuntimeHelpers.PrepareConstrainedRegions();
@@ -739,13 +736,13 @@ internal partial class Module1
       finally
       {
         Interlocked.Increment(ref dbu);
-        flag = true;
+        incremented = true;
       }
       frc(self);
     }
     catch (Exception ex)
     {
-      if (flag)
+      if (incremented)
         Cleanup(self, ex);
       // Cleanup runs first, then the message last set by frm is reported, so the error names the
       // stage that failed.
@@ -753,7 +750,7 @@ internal partial class Module1
     }
     catch
     {
-      if (flag)
+      if (incremented)
         Cleanup(self, (Exception) null);
       ThrowModuleLoadException(GetString((xf*) self), (Exception) null);
     }

@@ -9,7 +9,7 @@ using System.Security;
 /// pointers. Every pointer argument is handed to native code with no marshalling, so keeping the
 /// memory alive, and pinned if it is managed, is the caller's job for the whole call.
 /// </summary>
-internal unsafe class Module1
+internal unsafe partial class Module1
 {
     /// <summary>
     /// FixedAddressValueType keeps this static at one address for the life of the app domain, so
