@@ -44,9 +44,7 @@ namespace NavisWorks16
         protected unsafe void Export3DView(View3D view_3d, StateDictionary state_dict)
         {
             LightExportContext light_export_context = null;
-            ExportContext exportContext = null;
-            ElementSet element_set;
-            element_set = GetElementSet(m_document, state_dict);
+            ElementSet element_set = GetElementSet(m_document, state_dict);
 
             // light
             try
@@ -75,8 +73,8 @@ namespace NavisWorks16
                 // do nothing
             }
 
-            exportContext = new ExportContext(m_document, m_scene, element_set,
-                                              m_pGroups, state_dict, m_progress);
+            ExportContext exportContext = new ExportContext(m_document, m_scene, element_set,
+                                                            m_pGroups, state_dict, m_progress);
             if (exportContext != null && light_export_context != null)
             {
                 exportContext.SetLightFixture(light_export_context.GetLightFixture());
